@@ -1,0 +1,9 @@
+using NorreRex.API.Client.Models;
+
+namespace NorreRex.Shared.ErrorReporting;
+
+public sealed record ErrorReport
+{
+    public required string Html { get; init; }
+    public required SubmitErrorReportRequest Request { get; init; }
+}

@@ -1,0 +1,9 @@
+namespace NorreRex.Business.Classes
+{
+    public enum EuropeanVatInformationState
+    {
+        Enqueued,
+        Failed,
+        OK,
+    } 
+}

@@ -1,0 +1,9 @@
+namespace NorreRex.Entity
+{
+    public enum CompanyPCNState
+    {
+        NoPCN,
+        ManualPCN,
+        S2sPCN,
+    }
+}

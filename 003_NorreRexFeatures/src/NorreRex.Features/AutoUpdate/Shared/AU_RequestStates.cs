@@ -1,0 +1,18 @@
+namespace NorreRex.Features.AutoUpdate.Shared
+{
+    public enum AU_RequestStates
+    {
+
+
+        KillWorker,
+        CheckForUpdates,
+
+        StartUpdate,
+        AbortUpdate,
+
+        Pause,
+        Resume
+
+
+    }
+}

@@ -1,0 +1,11 @@
+namespace NorreRex.Shared.ErrorReporting
+{
+    public enum ExceptionType
+    {
+        GeneralOrUnknown,
+        SQLiteDatabaseAccess,
+        SQLiteDatabaseReadOnly,
+        SQLDatabaseAccess,
+        APIAccess
+    }
+}

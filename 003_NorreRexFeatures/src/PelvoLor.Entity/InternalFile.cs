@@ -1,0 +1,34 @@
+namespace NorreRex.Entity
+{
+    public enum InternalFile
+    {
+        Substance,
+        Cp,
+        SubstanceList,
+        Phrases,
+        ReferenceSID,
+        ReferenceSIDOverpass,
+        ReferenceCompany,
+        InternalPhrases,
+        ToxicityMethods,
+        EmptySQLLite1206,
+        EmptySQLLite1208,
+        ExamplesSubstances,
+        ExamplesSds,
+        ExamplesCompanies,
+        SQLScript,
+        SQLScriptUpgrade1132Start,
+        SQLScriptUpgrade1132End,
+        HPB,
+        ADR,
+        Info,
+        Countries,
+        LabelTemplate,
+        ECInventory,
+        InfoToxi,
+        InoranicSubbstances,
+        OrganicSubstances,
+        OrganometalicSubstances,
+        ADRSubstancesToUnMapping
+    }
+}

@@ -1,0 +1,83 @@
+using System;
+using System.Text.Json.Serialization;
+
+namespace NorreRex.API.Client.Models;
+
+/// <summary>
+/// The SubscriptionSummaryModel class.
+/// </summary>
+public partial class SubscriptionSummaryModel
+{
+    /// <summary>
+    /// Gets or Sets AccountStatus
+    /// </summary>
+    [JsonPropertyName("AccountStatus")]
+    public string? AccountStatus { get; set; }
+
+    /// <summary>
+    /// Gets or Sets DateAdd
+    /// </summary>
+    [JsonPropertyName("DateAdd")]
+    public DateTime? DateAdd { get; set; }
+
+    /// <summary>
+    /// Gets or Sets DateEnd
+    /// </summary>
+    [JsonPropertyName("DateEnd")]
+    public DateTime? DateEnd { get; set; }
+
+    /// <summary>
+    /// Gets or Sets DateStart
+    /// </summary>
+    [JsonPropertyName("DateStart")]
+    public DateTime? DateStart { get; set; }
+
+    /// <summary>
+    /// Gets or Sets Languages
+    /// </summary>
+    [JsonPropertyName("Languages")]
+    public string? Languages { get; set; }
+
+    /// <summary>
+    /// Gets or Sets IsDefaultSubscription
+    /// </summary>
+    [JsonPropertyName("IsDefaultSubscription")]
+    public bool IsDefaultSubscription { get; set; }
+
+    /// <summary>
+    /// Gets or Sets LastActivationDate
+    /// </summary>
+    [JsonPropertyName("LastActivationDate")]
+    public object? LastActivationDate { get; set; }
+
+    /// <summary>
+    /// Gets or Sets PlanId
+    /// </summary>
+    [JsonPropertyName("PlanId")]
+    public string? PlanId { get; set; }
+
+    /// <summary>
+    /// Gets or Sets PlanName
+    /// </summary>
+    [JsonPropertyName("PlanName")]
+    public string? PlanName { get; set; }
+
+    /// <summary>
+    /// Gets or Sets SubscriptionId
+    /// </summary>
+    [JsonPropertyName("SubscriptionId")]
+    public string? SubscriptionId { get; set; }
+
+    /// <summary>
+    /// Gets or Sets TotalActiveCountries
+    /// </summary>
+    [JsonPropertyName("TotalActiveCountries")]
+    public int TotalActiveCountries { get; set; }
+
+    /// <summary>
+    /// Gets or Sets TotalActiveUsers
+    /// </summary>
+    [JsonPropertyName("TotalActiveUsers")]
+    public int TotalActiveUsers { get; set; }
+
+}

@@ -1,0 +1,9 @@
+namespace NorreRex.Entity
+{
+    public enum HVariant
+    {
+        TextAndSymbol = 0,
+        TextOnly = 1,
+        SymbolOnly = 2
+    }
+}
