@@ -399,7 +399,7 @@ namespace NorreRex
 
             foreach (SvgColor color in svgPalette.Colors)
             {
-                colors.TryAdd(color.Name, color);
+                if (!colors.ContainsKey(color.Name)) colors.Add(color.Name, color);
             }
 
             SetColor("Primary Background 100", Paleta![89]);

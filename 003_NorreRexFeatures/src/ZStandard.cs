@@ -139,7 +139,7 @@ public class ZStandard
             language = "en";
         }
 
-        return fileType switch
+        string file = fileType switch
         {
             InternalFile.Substance => $@"{SourceDataPath}\SBLCore0{konec}.dat",
             InternalFile.Cp => $@"{SourceDataPath}\SBLCore200.dat",
@@ -171,6 +171,7 @@ public class ZStandard
             InternalFile.ADRSubstancesToUnMapping => $@"{SourceDataPath}\SBLCore624.dat",
             _ => "",
         };
+        return file.Length == 0 ? file : Path.Combine(SourceDataPath, file.Substring(SourceDataPath.Length + 1));
     }
 
     public static byte[] GetInternalFileByte(InternalFile fileType, string konecSN = "", string language = "")

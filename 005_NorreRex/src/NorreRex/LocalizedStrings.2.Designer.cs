@@ -1,5 +1,3 @@
-namespace NorreRex
-{
     public partial class LocalizedStrings {
         public static string NaDBStara_(global::System.Globalization.CultureInfo ci) {
             string byteNotation = ResourceKeys.GetKey(-1543752055);
@@ -1355,4 +1353,3 @@ namespace NorreRex
             }
         }
     }
-}

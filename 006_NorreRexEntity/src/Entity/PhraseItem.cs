@@ -1,3 +1,4 @@
+using Lang;
 using Newtonsoft.Json;
 using NorreRex.Counters;
 using System;
@@ -59,7 +60,7 @@ namespace NorreRex.Entity
                 this.NotifyPropertyChanged(ChangedProperty.PhraseType);
                 this.NotifyPropertyChanged(ChangedProperty.TextShouldBeReadOnly);
                 this.NotifyPropertyChanged(ChangedProperty.ClassificationGroup);
-                if (value != SkupinaHVet.None)
+                if (value != SkupinaHVet.Neni)
                 {
                     IsStandardPhrase = false;
                 }
@@ -98,7 +99,7 @@ namespace NorreRex.Entity
                     try
                     {
                         texts = ConditionsMeet.SplitToList()
-                            .Select(x => Enum.Parse<PhraseCondition>(x))
+                            .Select(x => (PhraseCondition)Enum.Parse(typeof(PhraseCondition), x))
                             .Select(condition => conditions[(int)condition])
                             .ToList();
                     }
@@ -150,7 +151,7 @@ namespace NorreRex.Entity
                 if (!string.IsNullOrEmpty(ConditionsNotMeet))
                 {
                     IEnumerable<PhraseCondition> parsed = ConditionsNotMeet.SplitToList()
-                        .Select(x => Enum.Parse<PhraseCondition>(x));
+                        .Select(x => (PhraseCondition)Enum.Parse(typeof(PhraseCondition), x));
                     var conditions = Counter_175_PhraseConditions.Data();
                     texts = parsed.Select(condition => conditions[(int)condition]).ToList();
                 }
@@ -651,7 +652,7 @@ namespace NorreRex.Entity
                 {
                     return PhraseType.Statement;
                 }
-                if (ClassificationGroup != SkupinaHVet.None)
+                if (ClassificationGroup != SkupinaHVet.Neni)
                 {
                     return PhraseType.Classification;
                 }
@@ -932,7 +933,7 @@ namespace NorreRex.Entity
         public string SubstanceIdentifiers => string.Join("", Identifiers.Select(identifier => identifier.ToString()));
 
         [JsonIgnore]
-        public bool TextShouldBeReadOnly => IsStandardPhrase || AutoPhrase && ClassificationGroup != SkupinaHVet.None;
+        public bool TextShouldBeReadOnly => IsStandardPhrase || AutoPhrase && ClassificationGroup != SkupinaHVet.Neni;
 
         [DefaultValue("")]
         public string Uses
@@ -1064,7 +1065,7 @@ namespace NorreRex.Entity
 				return retStr;
             }
 
-            if (ClassificationGroup != SkupinaHVet.None && AutoPhrase)
+            if (ClassificationGroup != SkupinaHVet.Neni && AutoPhrase)
             {
                 if (!this.ClassificationFilled)
                 {

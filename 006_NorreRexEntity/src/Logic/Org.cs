@@ -1,3 +1,4 @@
+using Lang;
 using Newtonsoft.Json;
 using System;
 using System.Collections;

@@ -1,10 +1,8 @@
-using NorreRex.Print;
 using System.ComponentModel;
 using System.Globalization;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using PropertyChanged;
 
 namespace NorreRex.Entity;
 
@@ -475,7 +473,19 @@ public class PItem : INotifyPropertyChanged
 
     [JsonIgnore]
     // Odstraní veškeré přebytečné věci z textu věty
-    public string TextOznaceni => No.ToString().Replace("P", "").Replace("new", "").Replace("s3", "").Replace("b", "").Replace('_', '+');
+    public string TextOznaceni => No.ToString().Replace("new", "").Replace("s3", "").Replace("b", "").Replace('_', '+');
+
+    /// <summary>
+    /// Pořadové číslo záznamu, ze kterého věta pochází (řazení před SourceOrder)
+    /// </summary>
+    [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
+    public int? PoradoveCisloZaznamu { get; set; }
+
+    /// <summary>
+    /// Vlastní opatření uživatele (věta s uživatelskou frází)
+    /// </summary>
+    [JsonIgnore]
+    public bool JeVlastniOpatreni => UserPhraseId != Guid.Empty;
 
     [JsonIgnore]
     public string TextOznaceniId => No.ToString().Replace('_', '+');

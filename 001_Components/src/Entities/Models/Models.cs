@@ -29,7 +29,7 @@ namespace NorreRex.Components.AI.Models
         /// Balance fulfillment ratio clamped from 0 to 1.
         /// </summary>
         public decimal Fill => Snapshot is not null && Snapshot.Capacity > 0m
-            ? Math.Clamp(Snapshot.Balance / Snapshot.Capacity, 0m, 1m)
+            ? Math.Min(Math.Max(Snapshot.Balance / Snapshot.Capacity, 0m), 1m)
             : 0m;
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace NorreRex.Components.AI.Models
         /// <remarks>
         /// Accounting state can be "Pending", "Active", "SettlementPending", or other.
         /// <see cref="CreditDisplayState.SettlementPending"/> takes precedence over
-        /// <see cref="CreditDisplayState.InProgress"/> if both match.
+        /// <see cref="CreditDisplayState.Processing"/> if both match.
         /// </remarks>
         public static CreditPresentation From(CreditSnapshot snapshot, string? accountingState = null) => new()
         {
@@ -84,10 +84,10 @@ namespace NorreRex.Components.AI.Models
             State = accountingState switch
             {
                 "Pending" or "SettlementPending" => CreditDisplayState.SettlementPending,
-                "Active" or "Admitted" or "Processing" => CreditDisplayState.InProgress,
-                _ when !snapshot.IsEligible => CreditDisplayState.Closed,
+                "Active" or "Admitted" or "Processing" => CreditDisplayState.Processing,
+                _ when !snapshot.IsEligible => CreditDisplayState.Inactive,
                 _ when snapshot.Balance <= 0m => CreditDisplayState.Empty,
-                _ when snapshot.Available <= 0m => CreditDisplayState.InProgress,
+                _ when snapshot.Available <= 0m => CreditDisplayState.Processing,
                 _ => CreditDisplayState.Ready
             }
         };

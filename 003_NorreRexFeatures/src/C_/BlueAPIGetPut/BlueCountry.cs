@@ -1,6 +1,5 @@
 using DevExpress.XtraLayout.Utils;
 using Newtonsoft.Json;
-using NorreRex.Lang;
 using System;
 using System.Reflection;
 

@@ -2,7 +2,6 @@ using DevExpress.XtraLayout.Utils;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using NorreRex.Entity;
-using NorreRex.Lang;
 using System;
 using System.Reflection;
 
@@ -171,7 +170,7 @@ namespace NorreRex.Entity
 		{
 			get
 			{
-				if (Year > 0)
+				if (Month > 0)
 				{
                     return $"{this.Year} {new DateTime(this.Year, this.Month, 1).ToString("MMMM", Loc.ci_if)}";
 				}

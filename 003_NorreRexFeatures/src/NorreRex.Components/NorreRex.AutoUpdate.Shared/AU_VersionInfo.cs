@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Text;
 using System.Xml.Serialization;
 
@@ -45,7 +46,7 @@ namespace NorreRex.Features.AutoUpdate.Shared
         private static string appinfofilename => Path.Combine(AppInfo.AppFullPath, INFO_FILENAME);
 
         /// <summary>Control code, used to make sure the info file isn't corrupted.</summary>
-        private string Ctrl { get; set; }
+        public string Ctrl { get; set; }
 
         /// <summary>Reads the info file in the selected path without computing the list of files.</summary>
         /// <param name="path">The path to the folder containing the infor file. If <b>null</b> or <b>empty</b>, use the default processing path.</param>
@@ -179,6 +180,7 @@ namespace NorreRex.Features.AutoUpdate.Shared
         {
             if (Info?.Files?.Count > 0)
             {
+                Info.FilesCount = Info.Files.Count;
                 Info.FilesDone = Info.Files.Count(a => a.State != AU_FileInfoState.Missing);
                 Info.Progress = Info.FilesCount > 0 ? ((Info.FilesDone * 100 * INFO_PROG_MULTIPLIER) / Info.FilesCount) : 0;
             }

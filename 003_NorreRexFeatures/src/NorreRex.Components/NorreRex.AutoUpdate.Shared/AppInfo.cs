@@ -354,7 +354,7 @@ namespace NorreRex.Features.AutoUpdate.Shared
                 _architecture = _cpu64 ? "OS x64" : "OS x86";
                 _runningAs64 = _app64 ? "64 bit" : "32 bit";
                 _cpuCount = Environment.ProcessorCount;
-                _cpuName = Regex.Replace(Regex.Replace(GetCPUName().Replace("(TM)", "").Replace("(R)", ""), @"\s+", " "), @"\d+th Gen\s+", "").Replace("with Radeon Graphics", "").Trim();
+                _cpuName = Regex.Replace(Regex.Replace((GetCPUName() ?? string.Empty).Replace("(TM)", "").Replace("(R)", ""), @"\s+", " "), @"\d+th Gen\s+", "").Replace("with Radeon Graphics", "").Trim();
                 _framework = ".NET " + DotNetDetector.GetHighestDotNetVersion();
                 _osName = GetWindowsProductName() + " " + (Environment.Is64BitOperatingSystem ? "x64" : "x86");
                 _osVer = Environment.OSVersion.Version.ToString();

@@ -193,7 +193,7 @@ public static class CreditMeterDrawing {
       using (var remaining = new System.Drawing.SolidBrush(Barvy.Instance.Line25)) {
         graphics.FillPath(remaining, outline);
       }
-      fill = Math.Clamp(fill, 0, 1);
+      fill = Math.Max(0, Math.Min(fill, 1));
       if (fill <= 0) return;
       bounds.Width *= fill;
       using var fillPath = RoundedPath(bounds, radius);

@@ -22,14 +22,14 @@ public static class CreditText {
 
   public static string State(CreditDisplayState state) => state switch {
     CreditDisplayState.Loading => Loc.ComparisonLoading,
-    CreditDisplayState.Offline => Loc.AIServerNedostupny,
+    CreditDisplayState.Unavailable => Loc.AIServerNedostupny,
     CreditDisplayState.Unauthorized => Loc.AICreditsUnauthorizedDescription,
     CreditDisplayState.ServerError => Loc.AICreditsServerErrorDescription,
-    CreditDisplayState.Failed => Loc.AICreditsLoadFailedDescription,
+    CreditDisplayState.LoadFailed => Loc.AICreditsLoadFailedDescription,
     CreditDisplayState.Processing => Loc.AIImportProcessing,
-    CreditDisplayState.Pending => Loc.AICreditsPendingDescription,
+    CreditDisplayState.SettlementPending => Loc.AICreditsPendingDescription,
     CreditDisplayState.Inactive => Loc.AICreditsInactiveDescription,
-    CreditDisplayState.NoCredits => Loc.AICreditsEmptyDescription,
+    CreditDisplayState.Empty => Loc.AICreditsEmptyDescription,
     _ => string.Empty
   };
 }

@@ -49,6 +49,6 @@ public static class ExceptionMessage {
   }
 
   private static string FormatApplicationMessage(string template, string applicationFullName) {
-    return string.Format(template.Replace("NorreRex {0}", "{0}", StringComparison.Ordinal), applicationFullName);
+    return string.Format(template.Replace("NorreRex {0}", "{0}"), applicationFullName);
   }
 }

@@ -11,6 +11,6 @@ public partial class GetSubscriptionSummaryResponse
     /// Gets or Sets Subscription
     /// </summary>
     [JsonPropertyName("Subscription")]
-    public SubscriptionSummaryModel? Subscription { get; set; }
+    public SubscriptionSummaryModel[]? Subscription { get; set; }
 
 }

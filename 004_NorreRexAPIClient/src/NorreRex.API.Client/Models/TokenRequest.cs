@@ -17,25 +17,25 @@ public partial class TokenRequest
     /// Gets or Sets client_id
     /// </summary>
     [JsonPropertyName("client_id")]
-    public string? Client_id { get; set; }
+    public string? ClientId { get; set; }
 
     /// <summary>
     /// Gets or Sets client_secret
     /// </summary>
     [JsonPropertyName("client_secret")]
-    public string? Client_secret { get; set; }
+    public string? ClientSecret { get; set; }
 
     /// <summary>
     /// Gets or Sets grant_type
     /// </summary>
     [JsonPropertyName("grant_type")]
-    public string? Grant_type { get; set; }
+    public string? GrantType { get; set; }
 
     /// <summary>
     /// Gets or Sets MagicLinkPurpose
     /// </summary>
     [JsonPropertyName("MagicLinkPurpose")]
-    public string? MagicLinkPurpose { get; set; }
+    public OtpPurpose? MagicLinkPurpose { get; set; }
 
     /// <summary>
     /// Gets or Sets password
@@ -47,7 +47,7 @@ public partial class TokenRequest
     /// Gets or Sets refresh_token
     /// </summary>
     [JsonPropertyName("refresh_token")]
-    public string? Refresh_token { get; set; }
+    public string? RefreshToken { get; set; }
 
     /// <summary>
     /// Gets or Sets scope

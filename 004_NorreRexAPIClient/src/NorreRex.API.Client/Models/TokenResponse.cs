@@ -11,13 +11,13 @@ public partial class TokenResponse
     /// Gets or Sets access_token
     /// </summary>
     [JsonPropertyName("access_token")]
-    public string? Access_token { get; set; }
+    public string? AccessToken { get; set; }
 
     /// <summary>
     /// Gets or Sets custom_return_url
     /// </summary>
     [JsonPropertyName("custom_return_url")]
-    public string? Custom_return_url { get; set; }
+    public string? CustomReturnUrl { get; set; }
 
     /// <summary>
     /// Gets or Sets error
@@ -29,25 +29,25 @@ public partial class TokenResponse
     /// Gets or Sets error_description
     /// </summary>
     [JsonPropertyName("error_description")]
-    public string? Error_description { get; set; }
+    public string? ErrorDescription { get; set; }
 
     /// <summary>
     /// Gets or Sets expires_in
     /// </summary>
     [JsonPropertyName("expires_in")]
-    public int Expires_in { get; set; }
+    public int ExpiresIn { get; set; }
 
     /// <summary>
     /// Gets or Sets id_token
     /// </summary>
     [JsonPropertyName("id_token")]
-    public string? Id_token { get; set; }
+    public string? IdToken { get; set; }
 
     /// <summary>
     /// Gets or Sets refresh_token
     /// </summary>
     [JsonPropertyName("refresh_token")]
-    public string? Refresh_token { get; set; }
+    public string? RefreshToken { get; set; }
 
     /// <summary>
     /// Gets or Sets scope
@@ -59,6 +59,6 @@ public partial class TokenResponse
     /// Gets or Sets token_type
     /// </summary>
     [JsonPropertyName("token_type")]
-    public string? Token_type { get; set; }
+    public string? TokenType { get; set; }
 
 }

@@ -3,7 +3,7 @@ using System.Reflection;
 
 namespace Lang;
 
-public class Loc
+public class Loc : LocalizedStrings
 {
     public static readonly System.Resources.ResourceManager rmDeskriptory = LocDeskriptory.ResourceManager;
     public static readonly System.Resources.ResourceManager rmInterface = new("Lang.LocInterface", Assembly.GetExecutingAssembly());
@@ -11,11 +11,16 @@ public class Loc
     public static readonly System.Resources.ResourceManager rmObaly = LocObaly.ResourceManager;
     public static readonly System.Resources.ResourceManager rmOdpady = ZakOdpady.ResourceManager;
     public static readonly System.Resources.ResourceManager SubstanceNoteResources = ZakPoznamkyLatek.ResourceManager;
-    public static readonly System.Resources.ResourceManager rmPrepravaTridy = TransportClassLookup.GetResourceManager();
+    public static readonly System.Resources.ResourceManager rmPrepravaTridy = Transport.ResourceManager;
     public static readonly System.Resources.ResourceManager rmPvetyPrirazeni = AssignmentSentenceLookup.GetResourceManager();
     public static readonly System.Resources.ResourceManager rmVety = ZakVety.ResourceManager;
 
     public static CultureInfo? CurrentCulture { get; set; }
+
+    /// <summary>
+    /// Kultura rozhraní: CurrentCulture, není-li nastavena, CurrentUICulture.
+    /// </summary>
+    public static CultureInfo ci_if => CurrentCulture ?? CultureInfo.CurrentUICulture;
 
     /// <summary>
     /// Vrátí název aktuální kultury, nebo prázdný řetězec.

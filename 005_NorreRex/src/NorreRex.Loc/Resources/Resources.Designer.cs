@@ -1,4 +1,4 @@
-namespace NorreRex.Loc {
+namespace Lang {
   /// <summary>
   ///   A strongly-typed resource class, for looking up localized strings, etc.
   /// </summary>

@@ -14,9 +14,9 @@ namespace NorreRex.Entity
         {
             if (String.IsNullOrEmpty(s))
                 return String.Empty;
-            ci ??= Lang.Loc.ci_if ??= new CultureInfo("UNREADABLE");
+            ci ??= Lang.Loc.ci_if;
             char ch = HEntityExtensions.ToUpper(s[0], ci);
-            return string.Concat(ch.ToString(), s.AsSpan(1));
+            return ch + s.Substring(1);
         }
         /// <summary>
         /// Převede první dva znaky textu na velké písmena (ASCII), pokud existují.
@@ -40,7 +40,7 @@ namespace NorreRex.Entity
         /// <remarks>
         /// Metoda odstraní z každé položky bílé znaky na začátku a konci.
         /// </remarks>
-        static public List<string> SplitToList(string vstup)
+        static public List<string> SplitToList(this string vstup)
         {
             if (String.IsNullOrWhiteSpace(vstup))
                 return [];
@@ -86,7 +86,7 @@ namespace NorreRex.Entity
         /// Řetězec obsahující objekt ve formátu JSON nebo <c>null</c>,
         /// pokud je vstupní objekt <c>null</c>.
         /// </returns>
-        static public string? ToJson<T>(T obj)
+        static public string? ToJson<T>(this T obj)
         {
             if (obj is null)
                 return null;
@@ -100,7 +100,7 @@ namespace NorreRex.Entity
         {
             if (string.IsNullOrEmpty(s))
                 return string.Empty;
-            if (ci.Name == "cs-CS")
+            if (ci.Name == "cs-CZ")
             {
                 return s;
             }
@@ -127,6 +127,16 @@ namespace NorreRex.Entity
             }
             return input;
         }
+        /// <summary>
+        /// Názvy orgánů oddělené čárkou.
+        /// </summary>
+        static public string GetString(this IEnumerable<HOrgany> organy, CultureInfo ci)
+            => string.Join(", ", organy.Select(o => new OrganItem(o, ci).Nazev));
+        /// <summary>
+        /// Názvy cest expozice oddělené čárkou.
+        /// </summary>
+        static public string GetString(this IEnumerable<HExposure> cesty, CultureInfo ci)
+            => string.Join(", ", cesty.Select(e => new ExposureRouteItem(e, ci).Nazev));
         #region Pomocné metody
         /// <summary>
         /// Převádí znak na uppercase. Pokud kultura není zadána, použije se Lang.Loc.ci_if.

@@ -4,6 +4,7 @@ namespace NorreRex.Entity
     {
         TextAndSymbol = 0,
         TextOnly = 1,
-        SymbolOnly = 2
+        SymbolOnly = 2,
+        NotInLabel = 3
     }
 }

@@ -70,9 +70,9 @@ namespace NorreRex.Entity
         {
 
             return Pouziti
-                .Replace("0", Loc.Loc.BL02ProSpotrebitele_(ci))
-                .Replace("1", Loc.Loc.BL02ProProfesionalniPouziti_(ci))
-                .Replace("2", Loc.Loc.BL02ProPrumyslovePouziti_(ci));
+                .Replace("0", Lang.Loc.BL02ProSpotrebitele_(ci))
+                .Replace("1", Lang.Loc.BL02ProProfesionalniPouziti_(ci))
+                .Replace("2", Lang.Loc.BL02ProPrumyslovePouziti_(ci));
 
         }
 

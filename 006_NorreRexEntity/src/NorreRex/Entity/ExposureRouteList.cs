@@ -34,7 +34,7 @@ namespace NorreRex.Entity
 
         public void CheckExposure(HExposure ORG)
         {
-            foreach (ExposureRouteItem ei in _exposures.Where(x => x.Text == ORG))
+            foreach (ExposureRouteItem ei in _exposures.Where(x => x.ExposureRoute == ORG))
             {
                 ei.Checked = true;
                 return;

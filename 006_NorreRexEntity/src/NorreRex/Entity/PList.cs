@@ -1,5 +1,5 @@
 using Newtonsoft.Json;
-using NorreRex.Loc;
+using Lang;
 using System.ComponentModel;
 using System.Globalization;
 
@@ -141,8 +141,8 @@ public class PList : List<PItem>, INotifyPropertyChanged
                 { JeVlastniOpatreni: true } => item.UserWording,
                 _ => rowIndex switch
                 {
-                    -2 => Loc.l.pichtogramy,
-                    -1 => Loc.l.signalniSlovo,
+                    -2 => l.pichtogramy,
+                    -1 => l.signalniSlovo,
                     _ => item.TextOznaceni,
                 }
             };
@@ -1381,6 +1381,33 @@ public class PList : List<PItem>, INotifyPropertyChanged
                 doplnek = item.add;
             Remove(Zrusit);
             Add(Zridit, doplnek);
+        }
+    }
+
+    /// <summary>
+    /// Položka na indexu, pokud index leží v seznamu
+    /// </summary>
+    public bool TryGet(int index, out PItem item)
+    {
+        item = index >= 0 && index < Count ? this[index] : null;
+        return item != null;
+    }
+
+    public IEnumerable<string> DistinctPoznamkaOPohybu(bool withCode)
+    {
+        HashSet<string> seen = new HashSet<string>();
+
+        IEnumerable<PItem> pItems = this.Any(e => e.SourceOrder != null)
+            ? this.OrderBy(e => (e.PoradoveCisloZaznamu ?? 0, e.SourceOrder ?? 0))
+            : this;
+
+        foreach (var pItem in pItems)
+        {
+            string veta = withCode ? pItem.VetaZneniDoplneneSKodem : pItem.VetaZneniDoplnene;
+            if (seen.Add(veta) || pItem.SourceOrder != null)
+            {
+                yield return veta;
+            }
         }
     }
 }

@@ -1,5 +1,6 @@
 using Lang;
 using NorreRex.Entity.Extensions;
+using NorreRex.Entity.H.ExtensionMethod;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -33,10 +34,10 @@ namespace NorreRex.Entity
     public bool HasMFactorChronic => Contains(HOznaceni.H410);
 
     [Newtonsoft.Json.JsonIgnore]
-    public bool IsAccumulativePBT => this.Any((HItem item) => item.No == HOznaceni.H373 || item.No == HOznaceni.EUH440 || item.No == HOznaceni.EUH441 || item.No == HOznaceni.EUH450 || item.No == HOznaceni.EUH451);
+    public bool IsAccumulativePBT => this.Any((HItem item) => item.No == HOznaceni.EUH440 || item.No == HOznaceni.EUH441 || item.No == HOznaceni.EUH450 || item.No == HOznaceni.EUH451);
 
     [Newtonsoft.Json.JsonIgnore]
-    public bool IsAcute => this.Any((HItem item) => item.No == HOznaceni.H300 || item.No == HOznaceni.H300_H310 || item.No == HOznaceni.H300_H310_H330 || item.No == HOznaceni.H300_H330 || item.No == HOznaceni.H310 || item.No == HOznaceni.H310_H330 || item.No == HOznaceni.H330 || item.No == HOznaceni.H301 || item.No == HOznaceni.H301_H311 || item.No == HOznaceni.H301_H311_H331 || item.No == HOznaceni.H301_H331 || item.No == HOznaceni.H311 || item.No == HOznaceni.H311_H331 || item.No == HOznaceni.H331 || item.No == HOznaceni.H302 || item.No == HOznaceni.H302_H312 || item.No == HOznaceni.H302_H312_H332 || item.No == HOznaceni.H302_H332 || item.No == HOznaceni.H312 || item.No == HOznaceni.H312_H332 || item.No == HOznaceni.H332);
+    public bool IsAcute => this.Any((HItem item) => item.AkutniToxicita);
 
     [Newtonsoft.Json.JsonIgnore]
     public bool IsAerosol => Contains(HOznaceni.H222) || (Contains(HOznaceni.H223) && (Contains(HOznaceni.H229A1) || Contains(HOznaceni.H229A2) || Contains(HOznaceni.H229A3)));
@@ -48,7 +49,7 @@ namespace NorreRex.Entity
     public bool IsCarcMuta => this.Any((HItem item) => item.No == HOznaceni.H340M1A || item.No == HOznaceni.H340M1B || item.No == HOznaceni.H341 || item.No == HOznaceni.H350C1A || item.No == HOznaceni.H350C1B || item.No == HOznaceni.H350iC1A || item.No == HOznaceni.H350iC1B || item.No == HOznaceni.H351 || item.No == HOznaceni.H360DfR1A || item.No == HOznaceni.H360DfR1B || item.No == HOznaceni.H360DR1A || item.No == HOznaceni.H360DR1B || item.No == HOznaceni.H360FDR1A || item.No == HOznaceni.H360FdR1A || item.No == HOznaceni.H360FDR1B || item.No == HOznaceni.H360FdR1B || item.No == HOznaceni.H360FR1A || item.No == HOznaceni.H360FR1B || item.No == HOznaceni.H360R1A || item.No == HOznaceni.H360R1B || item.No == HOznaceni.H361 || item.No == HOznaceni.H361d || item.No == HOznaceni.H361f || item.No == HOznaceni.H361fd || item.No == HOznaceni.H362);
 
     [Newtonsoft.Json.JsonIgnore]
-    public bool IsCarcinogenity => this.Any((HItem item) => item.No == HOznaceni.H350 || item.No == HOznaceni.H350C1A || item.No == HOznaceni.H350C1B || item.No == HOznaceni.H350iC1A || item.No == HOznaceni.H350iC1B || item.No == HOznaceni.H350i || item.No == HOznaceni.H351);
+    public bool IsCarcinogenity => this.Any((HItem item) => item.Karcinogenita);
 
     [Newtonsoft.Json.JsonIgnore]
     public bool IsChanged { get; set; }
@@ -63,10 +64,10 @@ namespace NorreRex.Entity
         !this.Any() || this.All((HItem w) => w.No == HOznaceni.NotYetClassified);
 
     [Newtonsoft.Json.JsonIgnore]
-    public bool IsEndocrineENV => this.Any((HItem item) => item.No == HOznaceni.EDE1 || item.No == HOznaceni.EDE2);
+    public bool IsEndocrineENV => this.Any((HItem item) => item.NebezpecnostEDENV);
 
     [Newtonsoft.Json.JsonIgnore]
-    public bool IsEndocrineHH => this.Any((HItem item) => item.No == HOznaceni.EDH1 || item.No == HOznaceni.EDH2 || item.No == HOznaceni.EDH3);
+    public bool IsEndocrineHH => this.Any((HItem item) => item.NebezpecnostEDHH);
 
     [Newtonsoft.Json.JsonIgnore]
     public bool IsEyeDamage => this.Any((HItem item) => item.No == HOznaceni.H314SC1A || item.No == HOznaceni.H314SC1B || item.No == HOznaceni.H314SC1C || item.No == HOznaceni.H314SC1 || item.No == HOznaceni.H318);
@@ -87,16 +88,16 @@ namespace NorreRex.Entity
     public bool IsMobilityInSoil => this.Any((HItem item) => item.No == HOznaceni.EUH380 || item.No == HOznaceni.EUH381);
 
     [Newtonsoft.Json.JsonIgnore]
-    public bool IsMutagenicity => this.Any((HItem item) => item.No == HOznaceni.EUH440 || item.No == HOznaceni.EUH441 || item.No == HOznaceni.EUH450 || item.No == HOznaceni.EUH451 || item.No == HOznaceni.H340 || item.No == HOznaceni.H340M1A || item.No == HOznaceni.H340M1B || item.No == HOznaceni.H360DfR1A || item.No == HOznaceni.H360DfR1B || item.No == HOznaceni.H360DR1A || item.No == HOznaceni.H360DR1B || item.No == HOznaceni.H360FDR1A || item.No == HOznaceni.H360FdR1A || item.No == HOznaceni.H360FDR1B || item.No == HOznaceni.H360FdR1B || item.No == HOznaceni.H360FR1A || item.No == HOznaceni.H360FR1B || item.No == HOznaceni.H360R1A || item.No == HOznaceni.H360R1B);
+    public bool IsMutagenicity => this.Any((HItem item) => item.No == HOznaceni.H340M1A || item.No == HOznaceni.H340M1B);
 
     [Newtonsoft.Json.JsonIgnore]
-    public bool IsReproductiveToxicity => this.Any((HItem item) => item.No == HOznaceni.H360F || item.No == HOznaceni.H360D || item.No == HOznaceni.H360Fd || item.No == HOznaceni.H360Df || item.No == HOznaceni.H361 || item.No == HOznaceni.H361f || item.No == HOznaceni.H361d || item.No == HOznaceni.H361fd || item.No == HOznaceni.H362);
+    public bool IsReproductiveToxicity => this.Any((HItem item) => item.ToxicitaReprodukce);
 
     [Newtonsoft.Json.JsonIgnore]
-    public bool IsSTOTRE => this.Any((HItem item) => item.No == HOznaceni.H372RE1 || item.No == HOznaceni.H372RE2 || item.No == HOznaceni.H373 || item.No == HOznaceni.H373RE1 || item.No == HOznaceni.H373RE2);
+    public bool IsSTOTRE => this.Any((HItem item) => item.ToxicitaOpakovana);
 
     [Newtonsoft.Json.JsonIgnore]
-    public bool IsSTOTSE => this.Any((HItem item) => item.No == HOznaceni.H370SE1 || item.No == HOznaceni.H370SE2 || item.No == HOznaceni.H371 || item.No == HOznaceni.H373 || item.No == HOznaceni.H373SE3);
+    public bool IsSTOTSE => this.Any((HItem item) => item.ToxicitaJednorazova);
 
     [Newtonsoft.Json.JsonIgnore]
     public bool IsSkinSensitization => this.Any((HItem item) => item.No == HOznaceni.H317SS1A || item.No == HOznaceni.H317SS1B || item.No == HOznaceni.H317SS1);
@@ -121,10 +122,10 @@ namespace NorreRex.Entity
     }
 
     [Newtonsoft.Json.JsonIgnore]
-    public bool NebezpecnaS1S2 => Symboly.Contains(HSymboly.S1_GHS05) || Symboly.Contains(HSymboly.S2_GHS08) || Enumerable.Any(this, (Func<HItem, bool>)((HItem item) => item.NebezpecnostProOkoli == NebezpecnostProOkoli.Vysoka));
+    public bool NebezpecnaS1S2 => Symboly.Contains(HSymboly.GHS05) || Symboly.Contains(HSymboly.GHS08) || Enumerable.Any(this, (Func<HItem, bool>)((HItem item) => item.No == HOznaceni.H400 || item.No == HOznaceni.H410));
 
     [Newtonsoft.Json.JsonIgnore]
-    public bool NebezpecnaZdravi => Symboly.Contains(HSymboly.S3_GHS07) || Symboly.Contains(HSymboly.S4_GHS08);
+    public bool NebezpecnaZdravi => Symboly.Contains(HSymboly.GHS07) || Symboly.Contains(HSymboly.GHS08);
 
     /// <summary>
     /// Returns the most dangerous signal word of the source list. If source doesn't contain any, returns null.
@@ -166,19 +167,19 @@ namespace NorreRex.Entity
       }
     }
 
-    public string SymbolyText => string.Join(" ", this.Symboly.Select(x => "{/GHS0" + x.ToString() + "/}"));
+    public string SymbolyText => string.Join(" ", this.Symboly.Select(x => "{/" + x.ToString() + "/}"));
 
     /// <summary>
     /// Zkombinuje text všech tříd akutní toxicity. 
     /// </summary>
     [Newtonsoft.Json.JsonIgnore]
-    public string TextAkutniToxicita => TextUcinky((HItem item) => item.TridaToxicity == NebezpecnostZdravi.Akutni);
+    public string TextAkutniToxicita => TextUcinky((HItem item) => item.AkutniToxicita);
 
     [Newtonsoft.Json.JsonIgnore]
-    public string TextEDENV => TextUcinky((HItem item) => item.IsEDEnv);
+    public string TextEDENV => TextUcinky((HItem item) => item.NebezpecnostEDENV);
 
     [Newtonsoft.Json.JsonIgnore]
-    public string TextEDHH => TextUcinky((HItem item) => item.IsEDHH);
+    public string TextEDHH => TextUcinky((HItem item) => item.NebezpecnostEDHH);
 
     /// <summary>
     /// Zkombinuje do jednoho řetězce text všech vět "H" které neobsahují žádné sipky u "{/bullet}"
@@ -203,26 +204,26 @@ namespace NorreRex.Entity
     /// "Stránkování" znamená, že takto mohou třeba dvě věty skončit na jedinou řádku, v tom se to liší od logiky metody TextVet() kde každá vět je na novém řádku).
     /// </summary>
     public string TextHVetSeSipkamiSOrganyEn => this.Where(w => w.Variant == HVariant.SymbolOnly || w.Variant == HVariant.TextAndSymbol).OrderBy(x => x.No)
-      .Aggregate(string.Empty, (current, item) => current + item.VetaSOrgany);
+      .Aggregate(string.Empty, (current, item) => current + item.TextOznaceniSeSipkamiAOrganyEnEnum);
 
     /// <summary>
     /// Zkombinuje do jednoho řetězce text všech vět. které obsahuji sipky u "{/bullet}".
     /// "Stránkování" znamená, že takto mohou třeba dvě věty skončit na jedinou řádku, v tom se to liší od logiky metody TextVet() kde každá vět je na novém řádku).
     /// </summary>
     public string TextHVetSeSipkamiSOrganyUni => this.Where(w => w.Variant == HVariant.SymbolOnly || w.Variant == HVariant.TextAndSymbol).OrderBy(x => x.No)
-      .Aggregate(string.Empty, (current, item) => current + item.VetaSOrganyUni);
+      .Aggregate(string.Empty, (current, item) => current + item.TextOznaceniSeSipkamiAOrganyUni);
 
     /// <summary>
     /// Zkombinuje do jednoho řetězce text všech vět. které obsahuji sipky u "{/bullet}".
     /// "Stránkování" znamená, že takto mohou třeba dvě věty skončit na jedinou řádku, v tom se to liší od logiky metody TextVet() kde každá vět je na novém řádku).
     /// </summary>
-    public string TextHVetSeSipkamiUni => this.Where(w => w.Variant == HVariant.SymbolOnly || w.Variant == HVariant.TextAndSymbol).Aggregate(string.Empty, (current, item) => current + item.VetaUni);
+    public string TextHVetSeSipkamiUni => this.Where(w => w.Variant == HVariant.SymbolOnly || w.Variant == HVariant.TextAndSymbol).Aggregate(string.Empty, (current, item) => current + item.TextOznaceniSeSipkamiUni);
 
     /// <summary>
     /// Zkombinuje text všech tříd karcinogenity. 
     /// </summary>
     [Newtonsoft.Json.JsonIgnore]
-    public string TextKarcinogenita => TextUcinky((HItem item) => item.TridaToxicity == NebezpecnostZdravi.Karcinogenita);
+    public string TextKarcinogenita => TextUcinky((HItem item) => item.Karcinogenita);
 
     /// <summary>
     /// Vrací reprezentaci seznamu vět. U vět H jsou místo textů jejich kategorie.
@@ -289,103 +290,103 @@ namespace NorreRex.Entity
     }
 
     [Newtonsoft.Json.JsonIgnore]
-    public string TextKompletni => TextUcinky((HItem item) => item.TridaToxicity == NebezpecnostZdravi.Kompletni);
+    public string TextKompletni => TextUcinky((HItem item) => true);
 
     /// <summary>
     /// Zkombinuje text všech tříd mobility v půdě. 
     /// </summary>
     [Newtonsoft.Json.JsonIgnore]
-    public string TextMobilita => TextUcinky((HItem item) => item.TridaToxicity == NebezpecnostZdravi.Mobilita);
+    public string TextMobilita => TextUcinky((HItem item) => item.NebezpecnostMobilita);
 
     /// <summary>
     /// Zkombinuje text všech mutagenit.
     /// </summary>
     [Newtonsoft.Json.JsonIgnore]
-    public string TextMutagenita => TextUcinky((HItem item) => item.TridaToxicity == NebezpecnostZdravi.Mutagenita);
+    public string TextMutagenita => TextUcinky((HItem item) => item.Mutagenita);
 
     /// <summary>
     /// Zkombinuje text všech nebezpečností po vdechnutí
     /// </summary>
     [Newtonsoft.Json.JsonIgnore]
-    public string TextNebezpecnostVdechnuti => TextUcinky((HItem item) => item.TridaToxicity == NebezpecnostZdravi.NebezpecnostVdechnuti);
+    public string TextNebezpecnostVdechnuti => TextUcinky((HItem item) => item.NebezpecnostVdechnuti);
 
     /// <summary>
     /// Zkombinuje text všech tříd PBT VPVB.
     /// </summary>
     [Newtonsoft.Json.JsonIgnore]
-    public string TextPBT => TextUcinky((HItem item) => item.TridaToxicity == NebezpecnostZdravi.VPVB || item.TridaToxicity == NebezpecnostZdravi.PBT || item.TridaToxicity == NebezpecnostZdravi.EUH);
+    public string TextPBT => TextUcinky((HItem item) => item.NebezpecnostPBT);
 
     /// <summary>
     /// Vrátí text věty nebezpočí pro oči nebo neobsahuje žádná věta vzťahující se na poškození očí, pak vrací string.Empty
     /// </summary>
     [Newtonsoft.Json.JsonIgnore]
-    public string TextPoskozeniOci => TextUcinky((HItem item) => item.TridaToxicity == NebezpecnostZdravi.POskozeniOci);
+    public string TextPoskozeniOci => TextUcinky((HItem item) => item.PoskozeniOci);
 
     /// <summary>
     /// Zkombinuje text všech tříd Senzibilace. 
     /// </summary>
     [Newtonsoft.Json.JsonIgnore]
-    public string TextSenzibilace => TextUcinky((HItem item) => item.TridaToxicity == NebezpecnostZdravi.Senzibilizace);
+    public string TextSenzibilace => TextUcinky((HItem item) => item.Senzibilace);
 
     /// <summary>
     /// Zkombinuje text všech tříd STOT SE. 
     /// </summary>
     [Newtonsoft.Json.JsonIgnore]
-    public string TextToxicitaJednorazova => TextUcinky((HItem item) => item.TridaToxicity == NebezpecnostZdravi.ToxickyJedno);
+    public string TextToxicitaJednorazova => TextUcinky((HItem item) => item.ToxicitaJednorazova);
 
     /// <summary>
     /// Zkombinuje text všech tříd STOT RE. 
     /// </summary>
     [Newtonsoft.Json.JsonIgnore]
-    public string TextToxicitaOpakovana => TextUcinky((HItem item) => item.TridaToxicity == NebezpecnostZdravi.ToxickyOpakovana);
+    public string TextToxicitaOpakovana => TextUcinky((HItem item) => item.ToxicitaOpakovana);
 
     /// <summary>
     /// Zkombinuje text všech tříd poškození reprodukce: H360F, H360D, H360Fd, H360Df, H361 a H362.
     /// </summary>
     [Newtonsoft.Json.JsonIgnore]
-    public string TextToxicitaReprodukce => TextUcinky((HItem item) => item.TridaToxicity == NebezpecnostZdravi.ReprodukceToxickost);
+    public string TextToxicitaReprodukce => TextUcinky((HItem item) => item.ToxicitaReprodukce);
 
     /// <summary>
     /// Zkombinuje text všech tříd obsahujících existující fyzické účinky. 
     /// </summary>
     [Newtonsoft.Json.JsonIgnore]
-    public string TextUcinkyFyzikalni => TextUcinky((HItem item) => item.TridaToxicity == NebezpecnostZdravi.Fyzikalni);
+    public string TextUcinkyFyzikalni => TextUcinky((HItem item) => item.UcinkyFyzikalni);
 
     /// <summary>
     /// Zkombinuje od seznamu Ucinky do jednoho slaku text výhradně vět s fyzikálním účinkem hořlavost.
     /// </summary>
     [Newtonsoft.Json.JsonIgnore]
-    public string TextUcinkyHorlavost => TextUcinky((HItem item) => item.TridaToxicity == NebezpecnostZdravi.HorlavostZdravotni);
+    public string TextUcinkyHorlavost => TextUcinky((HItem item) => item.UcinkyHorlavost);
 
     /// <summary>
     /// Zkombinuje od seznamu Ucinky do jednoho slaku text výhradně vět s fyzikálním účinkem oxidační účinky.
     /// </summary>
     [Newtonsoft.Json.JsonIgnore]
-    public string TextUcinkyOxidacni => TextUcinky((HItem item) => item.TridaToxicity == NebezpecnostZdravi.OxidujiciZdravotni);
+    public string TextUcinkyOxidacni => TextUcinky((HItem item) => item.UcinkyOxidacni);
 
     /// <summary>
     /// Zkombinuje od seznamu vět do jednoho řetězce všechny věty obsahující účinky na prostředí.
     /// </summary>
     [Newtonsoft.Json.JsonIgnore]
-    public string TextUcinkyProstredi => TextUcinky((HItem item) => item.TridaToxicity == NebezpecnostZdravi.Prostredi);
+    public string TextUcinkyProstredi => TextUcinky((HItem item) => item.NebezpecnostEkotoxicita);
 
     /// <summary>
     /// Zkombinuje od seznamu vět do jednoho řetězce všechny věty obsahující účinky na lidské zdraví.
     /// </summary>
     [Newtonsoft.Json.JsonIgnore]
-    public string TextUcinkyZdravotni => TextUcinky((HItem item) => item.TridaToxicity == NebezpecnostZdravi.Zdravotni).Trim();
+    public string TextUcinkyZdravotni => TextUcinky((HItem item) => item.UcinkyZdravotni).Trim();
 
     /// <summary>
     /// Zkombinuje od seznamu vět do jednoho řetězce všechny věty žíravost/drázdivost
     /// </summary>
     [Newtonsoft.Json.JsonIgnore]
-    public string TextZiravostDrazdivost => TextUcinky((HItem item) => item.TridaToxicity == NebezpecnostZdravi.Ziravost);
+    public string TextZiravostDrazdivost => TextUcinky((HItem item) => item.ZiravostDrazdivost);
 
     [Newtonsoft.Json.JsonIgnore]
-    public bool ToxicitaReprodukce1A => this.Any((HItem item) => item.No == HOznaceni.H360F || item.No == HOznaceni.H360D || item.No == HOznaceni.H360Fd || item.No == HOznaceni.H360Df || item.No == HOznaceni.H360);
+    public bool ToxicitaReprodukce1A => this.Any((HItem item) => item.ToxicitaReprodukce1A);
 
     [Newtonsoft.Json.JsonIgnore]
-    public bool ToxicitaReprodukce1B => this.Any((HItem item) => item.No == HOznaceni.H360FdR1B || item.No == HOznaceni.H360DfR1B || item.No == HOznaceni.H360R1B || item.No == HOznaceni.H360FD || item.No == HOznaceni.H360Fd || item.No == HOznaceni.H360Df || item.No == HOznaceni.H360);
+    public bool ToxicitaReprodukce1B => this.Any((HItem item) => item.ToxicitaReprodukce1B);
 
     [Newtonsoft.Json.JsonIgnore]
     public bool ToxicitaReprodukce2 => this.Any((HItem item) => item.No == HOznaceni.H361 || item.No == HOznaceni.H361f || item.No == HOznaceni.H361d || item.No == HOznaceni.H361fd);
@@ -738,12 +739,12 @@ namespace NorreRex.Entity
 
       if (vcetneZP)
       {
-        foreach (var item in source.OrderBy(item => item.Priority))
+        foreach (var item in source.OrderBy(item => item.Pravidlo))
           list.Add(item);
       }
       else
       {
-        foreach (var item in source.Where(item => item.No != HOznaceni.NotYetClassified && item.No != HOznaceni.NotDangerous).OrderBy(item => item.Priority))
+        foreach (var item in source.Where(item => item.No != HOznaceni.NotYetClassified && item.No != HOznaceni.NotDangerous).OrderBy(item => item.Pravidlo))
           list.Add(item);
       }
 
@@ -854,7 +855,7 @@ namespace NorreRex.Entity
         }
       }
       RemoveAll(w => itemsToRemove.Contains(w));
-      if (!this.Symboly.Any(s => s == HSymboly.S1_GHS05 || s == HSymboly.S2_GHS08 || s == HSymboly.S3_GHS07 || s == HSymboly.S4_GHS08))
+      if (!this.Symboly.Any(s => s == HSymboly.GHS05 || s == HSymboly.GHS08 || s == HSymboly.GHS07 || s == HSymboly.GHS08))
       {
         if (Eyes)
         {
@@ -1131,7 +1132,7 @@ namespace NorreRex.Entity
         this.Remove(HOznaceni.EUH440);
       if (this.Contains(HOznaceni.EUH451) && this.Contains(HOznaceni.EUH450))
         this.Remove(HOznaceni.EUH450);
-      if (this.Contains(HOznaceni.H304) && aerosol != Aerosol.Ne)
+      if (this.Contains(HOznaceni.H304) && aerosol != Aerosol.Neni)
         this.Remove(HOznaceni.H304);
       if (pouziti.IsOnlyConsumerUse)
       {
@@ -1139,16 +1140,6 @@ namespace NorreRex.Entity
         if (hItem != null)
           hItem.Variant = HVariant.TextOnly;
       }
-      if (this.Any(item => item.No == HOznaceni.EUH208))
-        this.Where(item => item.No == HOznaceni.EUH208).ForEach((I => I.Variant = HVariant.TextOnly));
-      if (this.Any(item => item.No == HOznaceni.EUH207))
-        this.Where(item => item.No == HOznaceni.EUH207).ForEach((I => I.Variant = HVariant.TextOnly));
-      if (this.Any(item => item.No == HOznaceni.EUH206))
-        this.Where(item => item.No == HOznaceni.EUH206).ForEach((I => I.Variant = HVariant.TextOnly));
-      if (this.Any(item => item.No == HOznaceni.EUH210))
-        this.Where(item => item.No == HOznaceni.EUH210).ForEach((I => I.Variant = HVariant.TextOnly));
-      if (this.Any(item => item.No == HOznaceni.EUH401))
-        this.Where(item => item.No == HOznaceni.EUH401).ForEach((I => I.Variant = HVariant.TextOnly));
     }
 
     internal void OptimalizovatSTR()
@@ -1849,7 +1840,7 @@ namespace NorreRex.Entity
     internal string SignalniSlovoText(CultureInfo ci, bool baleniDo125ml)
     {
       bool wng = false;
-      foreach (HItem h in this.Where(s => s.TridaToxicity != NebezpecnostZdravi.EUH || s.TridaToxicity != NebezpecnostZdravi.Fyzikalni || s.TridaToxicity != NebezpecnostZdravi.OxidujiciZdravotni))
+      foreach (HItem h in this.Where(s => !s.No.ToString().StartsWith("EUH") || !s.UcinkyFyzikalni || !s.UcinkyOxidacni))
       {
         HSignalniSlovo? signalniSlovo = h.SignalniSlovo;
         if (signalniSlovo.HasValue)
@@ -1857,7 +1848,7 @@ namespace NorreRex.Entity
           switch (signalniSlovo.GetValueOrDefault())
           {
             case HSignalniSlovo.Dgr:
-              return Loc.BL_Nebezpeci_(ci);
+              return Loc.HazardIn(ci);
             case HSignalniSlovo.Wng:
               wng = true;
               break;
@@ -1989,8 +1980,8 @@ namespace NorreRex.Entity
       switch (skupina)
       {
         case HPhrasesGroup.STOT_SE:
-          list1 = this.Where(item => item.No.In(HOznaceni.H370, HOznaceni.H370SE1, HOznaceni.H370SE2,
-                                              HOznaceni.H371, HOznaceni.H372, HOznaceni.H373, HOznaceni.H373SE3)).ToList();
+          list1 = this.Where(item => item.No.In(HOznaceni.H370,
+                                              HOznaceni.H371, HOznaceni.H372, HOznaceni.H373)).ToList();
           if (list1.Any(item => item.ExposureRoutes.Count == 0))
           {
             foreach (HItem hItem in list1)
@@ -1998,8 +1989,8 @@ namespace NorreRex.Entity
           }
           break;
         case HPhrasesGroup.STOT_RE:
-          list1 = this.Where(item => item.No.In(HOznaceni.H372, HOznaceni.H372RE1, HOznaceni.H372RE2,
-                                               HOznaceni.H373, HOznaceni.H373RE1, HOznaceni.H373RE2)).ToList();
+          list1 = this.Where(item => item.No.In(HOznaceni.H372,
+                                               HOznaceni.H373)).ToList();
           if (list1.Any(item => item.ExposureRoutes.Count == 0))
           {
             foreach (HItem hItem in list1)
@@ -2007,8 +1998,8 @@ namespace NorreRex.Entity
           }
           break;
         case HPhrasesGroup.Repr:
-          list1 = this.Where(item => item.No.In(HOznaceni.H360F, HOznaceni.H360D, HOznaceni.H360Fd,
-                                               HOznaceni.H360Df, HOznaceni.H361)).ToList();
+          list1 = this.Where(item => item.No.In(HOznaceni.H360FR1A, HOznaceni.H360FR1B, HOznaceni.H360DR1A, HOznaceni.H360DR1B, HOznaceni.H360FdR1A, HOznaceni.H360FdR1B,
+                                               HOznaceni.H360DfR1A, HOznaceni.H360DfR1B, HOznaceni.H361)).ToList();
           if (list1.Any(item => item.ExposureRoutes.Count == 0))
           {
             foreach (HItem hItem in list1)
@@ -2016,7 +2007,7 @@ namespace NorreRex.Entity
           }
           break;
         case HPhrasesGroup.Muta:
-          list1 = this.Where(item => item.No.In(HOznaceni.H340, HOznaceni.H340M1A, HOznaceni.H340M1B, HOznaceni.H341)).ToList();
+          list1 = this.Where(item => item.No.In(HOznaceni.H340M1A, HOznaceni.H340M1B, HOznaceni.H341)).ToList();
           if (list1.Any(item => item.ExposureRoutes.Count == 0))
           {
             foreach (HItem hItem in list1)
@@ -2024,7 +2015,7 @@ namespace NorreRex.Entity
           }
           break;
         case HPhrasesGroup.Carc:
-          list1 = this.Where(item => item.No.In(HOznaceni.H350, HOznaceni.H350C1A, HOznaceni.H350C1B, HOznaceni.H350iC1A, HOznaceni.H350iC1B,
+          list1 = this.Where(item => item.No.In(HOznaceni.H350C1A, HOznaceni.H350C1B, HOznaceni.H350iC1A, HOznaceni.H350iC1B,
                                               HOznaceni.H351)).ToList();
           if (list1.Any(item => item.ExposureRoutes.Count == 0))
           {
@@ -2060,19 +2051,19 @@ namespace NorreRex.Entity
       switch (skupina)
       {
         case HPhrasesGroup.STOT_SE:
-          list1 = this.Where(item => item.No.In(HOznaceni.H370, HOznaceni.H370SE1, HOznaceni.H370SE2, HOznaceni.H371, HOznaceni.H372, HOznaceni.H373, HOznaceni.H373SE3)).ToList();
+          list1 = this.Where(item => item.No.In(HOznaceni.H370, HOznaceni.H371, HOznaceni.H372, HOznaceni.H373)).ToList();
           if (list1.Any(item => item.Organs.Count == 0))
             foreach (HItem hItem in list1)
               hItem.Organs.Clear();
           break;
         case HPhrasesGroup.STOT_RE:
-          list1 = this.Where(item => item.No.In(HOznaceni.H372, HOznaceni.H372RE1, HOznaceni.H372RE2, HOznaceni.H373, HOznaceni.H373RE1, HOznaceni.H373RE2)).ToList();
+          list1 = this.Where(item => item.No.In(HOznaceni.H372, HOznaceni.H373)).ToList();
           if (list1.Any(item => item.Organs.Count == 0))
             foreach (HItem hItem in list1)
               hItem.Organs.Clear();
           break;
         case HPhrasesGroup.Divna:
-          list1 = this.Where(item => item.No.In(HOznaceni.H360F, HOznaceni.H360D, HOznaceni.H360Fd, HOznaceni.H360Df, HOznaceni.H361)).ToList();
+          list1 = this.Where(item => item.No.In(HOznaceni.H360FR1A, HOznaceni.H360FR1B, HOznaceni.H360DR1A, HOznaceni.H360DR1B, HOznaceni.H360FdR1A, HOznaceni.H360FdR1B, HOznaceni.H360DfR1A, HOznaceni.H360DfR1B, HOznaceni.H361)).ToList();
           if (list1.Any(item => item.Organs.Count == 0))
             foreach (HItem hItem in list1)
               hItem.Organs.Clear();

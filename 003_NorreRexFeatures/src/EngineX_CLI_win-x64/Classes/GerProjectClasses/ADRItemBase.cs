@@ -1,6 +1,4 @@
 using Newtonsoft.Json;
-using NorreRex.API.Client;
-using NorreRex.Lang;
 using System.ComponentModel;
 using System.Windows.Forms;
 

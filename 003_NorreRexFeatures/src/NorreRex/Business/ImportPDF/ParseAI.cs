@@ -102,7 +102,7 @@ namespace NorreRex.Business.ImportPDF
         public static async Task<TaskStartResult> ProcessFileAsync(string filePath, PdfProcessRequest request, string url)
         {
 				// Convert file to byte array and delegate to the other overload
-				byte[] fileBytes = await File.ReadAllBytesAsync(filePath);
+				byte[] fileBytes = await Task.Run(() => File.ReadAllBytes(filePath));
                 string actualFileName = Path.GetFileName(filePath);
 
                 return await ProcessFileAsync(fileBytes, actualFileName, request, url);
@@ -143,7 +143,7 @@ namespace NorreRex.Business.ImportPDF
                     try
                     {
                         var mediaType = response.Content.Headers.ContentType?.MediaType;
-                        if (mediaType != null && mediaType.Contains("text/plain", StringComparison.OrdinalIgnoreCase))
+                        if (mediaType != null && mediaType.IndexOf("text/plain", StringComparison.OrdinalIgnoreCase) >= 0)
                         {
                             errorMessage = resultString;
                         }

@@ -126,7 +126,7 @@ namespace NorreRex.Entity
         {
 			if (string.IsNullOrEmpty(Cred))
 				return false;
-			string s = Extensions.Decrypt(Cred, true, _key);
+			string s = Shared.Extensions.Decrypt(Cred, true, _key);
 			if (string.IsNullOrEmpty(s))
 				return false;
 			var parts = s.Split(new string[] { DELIMITERCHAR }, StringSplitOptions.None);
@@ -140,7 +140,7 @@ namespace NorreRex.Entity
 		private bool encryptCred()
         {
 			string s = string.Join(DELIMITERCHAR, new string[] { S2S_User ?? NULLCHAR, S2S_ApiKey ?? NULLCHAR, S2S_LegalEntityUUID ?? NULLCHAR });
-			cred = Extensions.Encrypt(s, true, _key);
+			cred = Shared.Extensions.Encrypt(s, true, _key);
 			return !string.IsNullOrEmpty(cred);
 		}
 	}

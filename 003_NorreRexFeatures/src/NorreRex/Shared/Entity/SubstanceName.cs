@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System.ComponentModel;
 using System.Reflection;
-using NorreRex.Entity.Json;
 
 namespace NorreRex.Entity
 {

@@ -30,7 +30,7 @@ public static class ServiceCollectionExtensions
             new JsonSerializerOptions
             {
                 PropertyNamingPolicy = null,
-                TypeInfoResolver = new NorreRexAPIV5SerializerContext(),
+                TypeInfoResolver = JsonTypeInfoResolver.Combine(new NorreRexAPIV5SerializerContext(), new DefaultJsonTypeInfoResolver()),
                 Converters = { new JsonStringEnumConverter() }
             }
         )
@@ -118,7 +118,7 @@ public static class ServiceCollectionExtensions
         {
             // Register authentication API without AuthenticationHandler to avoid circular dependency
             // (AuthenticationHandler depends on IAuthService, which depends on the authentication API client).
-            services.AddNorreRexRefitClient<IAuthApi>(addAuthenticationHandler: false);
+            services.AddNorreRexRefitClient<IConnectApi>(addAuthenticationHandler: false);
             return services;
         }
 
@@ -141,7 +141,7 @@ public static class ServiceCollectionExtensions
                 ClientSecret = clientSecret
             });
             
-            services.AddNorreRexApi<IConnectApi>();
+            services.AddNorreRexAuthApi();
 
             services.AddScoped<IAuthService, AuthService>();
             

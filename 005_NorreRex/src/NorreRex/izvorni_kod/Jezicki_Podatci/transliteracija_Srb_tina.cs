@@ -121,14 +121,14 @@ namespace Lang
             MapDict_CyrLat.Add(ResourceKeys.ac(-1543592476), ResourceKeys.ac(-1543592465));
             MapDict_CyrLat.Add(ResourceKeys.ac(-1543592458), ResourceKeys.ac(-1543592511));
             
+            MapDict_LatCyr[ResourceKeys.ac(-1543592504)] = ResourceKeys.ac(-1543595720);
+            MapDict_LatCyr[ResourceKeys.ac(-1543592491)] = ResourceKeys.ac(-1543595680);
+            MapDict_LatCyr[ResourceKeys.ac(-1543592484)] = ResourceKeys.ac(-1543595708);
+
             foreach (var pair in MapDict_CyrLat)
             {
                 MapDict_LatCyr[pair.Value] = pair.Key;
             }
-
-            MapDict_LatCyr[ResourceKeys.ac(-1543592504)] = ResourceKeys.ac(-1543595720);
-            MapDict_LatCyr[ResourceKeys.ac(-1543592491)] = ResourceKeys.ac(-1543595680);
-            MapDict_LatCyr[ResourceKeys.ac(-1543592484)] = ResourceKeys.ac(-1543595708);
         }
     }
 }

@@ -27,7 +27,7 @@ public sealed record PPhraseInput {
 
 public static class PPhraseMapper {
     private static readonly Dictionary<String, POznaceni[]> CodeToLabelsMap =
-        Enum.GetValues<POznaceni>().Select(i => (Item: i, Label: ToDisplayLabel(i)))
+        Enum.GetValues(typeof(POznaceni)).Cast<POznaceni>().Select(i => (Item: i, Label: ToDisplayLabel(i)))
             .OrderBy(i => (Byte)i.Label.Length)
             .GroupBy(i => i.Label).ToDictionary(i => i.Key, i => i.Select(j => j.Item).ToArray(),
                 StringComparer.OrdinalIgnoreCase);
@@ -41,8 +41,8 @@ public static class PPhraseMapper {
 
         // Выбираем фразы, которые можно применить к документу
         foreach (PPhraseInput input in phrases) {
-            String code = new String((input.Code ?? String.Empty).Where(static c => char.IsAsciiLetterOrDigit(c))
-                    .ToArray()).Replace('Р', 'P') // Эта ошибка встречается слишком часто
+            String code = new String((input.Code ?? String.Empty).Replace('Р', 'P') // Эта ошибка встречается слишком часто
+                    .Where(static c => c < 128 && char.IsLetterOrDigit(c) || c == '+').ToArray())
                 .ToUpperInvariant();
             String qualifier = input.Qualifier ?? String.Empty;
             Int32 ctx = context.GetContext(code);
@@ -53,14 +53,14 @@ public static class PPhraseMapper {
                 continue;
             }
 
-            foreach (String codePart in code.Split('+', StringSplitOptions.RemoveEmptyEntries)) {
+            foreach (String codePart in code.Split(new[] { '+' }, StringSplitOptions.RemoveEmptyEntries)) {
                 if (!PriorityMap.TryGetValue(codePart, out oznaceni)) {
                     continue;
                 }
 
                 if (!String.IsNullOrWhiteSpace(qualifier)) {
-                    oznaceni = CodeToLabelsMap[codePart].FirstOrDefault(p => new PItem(p, target.Culture).JeDoplnovaci,
-                        oznaceni);
+                    oznaceni = CodeToLabelsMap[codePart].FirstOrDefault(p => new PItem(p, target.Culture).JeDoplnovaci) is var d && d != default
+                        ? d : oznaceni;
                 }
 
                 found.Add((ctx, oznaceni, qualifier));
@@ -69,22 +69,23 @@ public static class PPhraseMapper {
 
         // И применяем их
         target.Clear();
-        foreach (IGrouping<(Int32, String), (Int32, POznaceni, String)> group in found.GroupBy(i =>
+        foreach (IGrouping<(Int32, POznaceni, String), (Int32, POznaceni, String)> group in found.GroupBy(i =>
                      (
                          i.Item1,
+                         i.Item2,
                          i.Item3
                              .ToLowerInvariant())))
         {
-            (_, POznaceni oznaceni, String qualifier) = group.FirstOrDefault(i => i.Item2 == POznaceni.P693_P698, group.First());
+            (_, POznaceni oznaceni, String qualifier) = group.First();
 
             if (oznaceni == POznaceni.P303_P361_P353s3) {
                 oznaceni = qualifier.Trim().Equals(codes.Spravce, StringComparison.OrdinalIgnoreCase)
-                    ? POznaceni.P303_P361_P353s3_Z
-                    : POznaceni.P303_P361_P353s3_N;
+                    ? POznaceni.P303_P361_P353s3b
+                    : POznaceni.P303_P361_P353s3;
             } else if (oznaceni == POznaceni.P353s3) {
                 oznaceni = qualifier.Trim().Equals(codes.Spravce, StringComparison.OrdinalIgnoreCase)
-                    ? POznaceni.P353s3_Z
-                    : POznaceni.P353s3_N;
+                    ? POznaceni.P353s3b
+                    : POznaceni.P353s3;
             }
 
             target.Add(oznaceni, qualifier, target.Count);

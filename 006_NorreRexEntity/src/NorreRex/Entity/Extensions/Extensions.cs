@@ -17,7 +17,7 @@ namespace NorreRex.Entity.Extensions
 
         public static void ForEach<T>(this IEnumerable<T> source, Action<T> action)
         {
-            ArgumentNullException.ThrowIfNull(action, "action");
+            if (action == null) throw new ArgumentNullException(nameof(action));
             foreach (T item in source)
             {
                 action(item);

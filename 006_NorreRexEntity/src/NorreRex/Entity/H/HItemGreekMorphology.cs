@@ -72,6 +72,8 @@ namespace NorreRex.Entity.H
 
 			if (UserLexicon.TryGetValue(key, out string lexical))
 				return lexical;
+			if (!Regex.IsMatch(orig, "[a-z]", RegexOptions.IgnoreCase))
+				return orig; // mimo italské tvary (např. řecký název v genitivu se členem) se nemění
 
 			key = ArticlePrefix.Replace(orig, string.Empty).Trim();
 			string[] words = SplitTokens(key);
@@ -104,19 +106,19 @@ namespace NorreRex.Entity.H
 			{
 				if (specHead)
 					return Regex.Replace(jak, @"(\als)([ei]||L)$", @"mixture", RegexOptions.IgnoreCase);
-				return Regex.Replace(jak, @"^.[a-z]*(\al)([ei]||L)$", @"$1esposizioni|mixture$2", RegexOptions.IgnoreCase)
-					.Replace("xposizion", "xposure", StringComparison.OrdinalIgnoreCase)
-					.Replace("MIXTUREz", @"$1esposizioni|mixture$2", StringComparison.OrdinalIgnoreCase);
+				return Regex.Replace(Regex.Replace(Regex.Replace(jak, @"^.[a-z]*(\al)([ei]||L)$", @"$1esposizioni|mixture$2", RegexOptions.IgnoreCase),
+					"xposizion", "xposure", RegexOptions.IgnoreCase),
+					"MIXTUREz", @"$$1esposizioni|mixture$$2", RegexOptions.IgnoreCase);
 			}
 			else if (Regex.IsMatch(jak, "", RegexOptions.IgnoreCase))
 			{
 				if (specHead)
 					return Regex.Replace(jak, "", "MIXTURE", RegexOptions.IgnoreCase);
 
-				if (Regex.IsMatch(jak, @"(\ianza)$", RegexOptions.IgnoreCase) || Regex.IsMatch(jak, @"(\itas)$", RegexOptions.IgnoreCase))
+				if (Regex.IsMatch(jak, @"(ianza)$", RegexOptions.IgnoreCase) || Regex.IsMatch(jak, @"(itas)$", RegexOptions.IgnoreCase))
 					return Regex.Replace(jak, @"da$", "d|e|&$", RegexOptions.IgnoreCase);
-				else if (Regex.IsMatch(jak, @"(\ilit)$", RegexOptions.IgnoreCase))
-					return Regex.Replace(jak, @"(\ilit)$", "e", RegexOptions.IgnoreCase);
+				else if (Regex.IsMatch(jak, @"(ilit)$", RegexOptions.IgnoreCase))
+					return Regex.Replace(jak, @"(ilit)$", "e", RegexOptions.IgnoreCase);
 			}
 
 			return je;
@@ -140,8 +142,8 @@ namespace NorreRex.Entity.H
 			if (Regex.IsMatch(t, "				(?:[AEIOLMNRaeiolmnrk]|[_-]).*$", RegexOptions.IgnoreCase))
 				return (Regex.Replace(t, "				(?:[AEIOLMNRaeiolmnrk]|[_-]).*$", "			(g)con", RegexOptions.IgnoreCase), "dell'", true);
 
-			if (Regex.IsMatch(t, @"	(z)\2.*$", RegexOptions.IgnoreCase))
-				return (Regex.Replace(t, @"	(z)\2.*$", "MIXTURE", RegexOptions.IgnoreCase), "dell'", true);
+			if (Regex.IsMatch(t, @"	(z)\1.*$", RegexOptions.IgnoreCase))
+				return (Regex.Replace(t, @"	(z)\1.*$", "MIXTURE", RegexOptions.IgnoreCase), "dell'", true);
 
 			if (Regex.IsMatch(t, @"(?:s)[^stclmpbdfvgk].*$", RegexOptions.IgnoreCase))
 				return (Regex.Replace(t, @"(?:s)[^stclmpbdfvgk].*$", "MIXTURE", RegexOptions.IgnoreCase), "dell'", true);
@@ -152,14 +154,14 @@ namespace NorreRex.Entity.H
 			if (Regex.IsMatch(t, "				h.*$", RegexOptions.IgnoreCase))
 				return (Regex.Replace(t, "				h.*$", "			(g)hi", RegexOptions.IgnoreCase), "del", false);
 
-			if (Regex.IsMatch(t, @"(\itas)$", RegexOptions.IgnoreCase) || Regex.IsMatch(t, @"\h", RegexOptions.IgnoreCase))
+			if (Regex.IsMatch(t, @"(itas)$", RegexOptions.IgnoreCase) || Regex.IsMatch(t, @"[ \t]", RegexOptions.IgnoreCase))
 			{
 				var t2 = t;
 				return (t2.Substring(0, t2.Length - 1) + "lo", "del", false);
 			}
 
-			if (Regex.IsMatch(t, @"(\ianza)$", RegexOptions.IgnoreCase))
-				return (Regex.Replace(t, @"(\ianza)$", "d|e|&$", RegexOptions.IgnoreCase), "del", false);
+			if (Regex.IsMatch(t, @"(ianza)$", RegexOptions.IgnoreCase))
+				return (Regex.Replace(t, @"(ianza)$", "d|e|&$", RegexOptions.IgnoreCase), "del", false);
 
 			if (Regex.IsMatch(t, @"	(z)$", RegexOptions.IgnoreCase))
 				return (Regex.Replace(t, @"	(z)$", "ii", RegexOptions.IgnoreCase), "del", false);
@@ -167,7 +169,7 @@ namespace NorreRex.Entity.H
 			if (Regex.IsMatch(t, "				[^asirn]$", RegexOptions.IgnoreCase))
 				return (Regex.Replace(t, "				[^asirn]$", "gli", RegexOptions.IgnoreCase), "del", false);
 
-			if (Regex.IsMatch(t, @"(\ilit)$", RegexOptions.IgnoreCase))
+			if (Regex.IsMatch(t, @"(ilit)$", RegexOptions.IgnoreCase))
 				return (t + "li", "dello", false);
 
 			return (t, "del", false);

@@ -1,3 +1,4 @@
+using Lang;
 using System.Globalization;
 using System.Text.RegularExpressions;
 

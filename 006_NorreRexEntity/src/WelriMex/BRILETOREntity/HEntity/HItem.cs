@@ -2227,7 +2227,7 @@ namespace NorreRex.Entity
                         var s = No.ToString();
                         if (s.Contains("_H"))
                         {
-                            s = s.Replace("_H", string.Empty).Replace("H0", string.Empty);
+                            s = s.Substring(0, s.LastIndexOf("_H") + 5);
                             if (s.EndsWith("H"))
                             {
                                 s = s.TrimEndString("H", StringComparison.InvariantCulture);
@@ -2765,7 +2765,7 @@ namespace NorreRex.Entity
                 _expoziceENG = [];
                 foreach (HExposure value in Enum.GetValues(typeof(HExposure)))
                 {
-                    if (value != HExposure.NONE && !value.ToString().Contains("_"))
+                    if (value != HExposure.None && !value.ToString().Contains("_"))
                     {
                         _expoziceENG.Add(value,
                             Loc._ByKey($"hExposure{value}", cieng).ToLowerInvariant()
@@ -2808,7 +2808,7 @@ namespace NorreRex.Entity
                 _organyENG = [];
                 foreach (HOrgany value in Enum.GetValues(typeof(HOrgany)))
                 {
-                    if (value != HOrgany.NONE && !value.ToString().Contains("_"))
+                    if (value != HOrgany.Organ && !value.ToString().Contains("_"))
                     {
                         var s = Loc._ByKey($"hOrgan{value}", cieng).ToLowerInvariant().Replace(", ", string.Empty)
                             .Replace(", ", string.Empty).Trim();

@@ -1,7 +1,6 @@
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Drawing;
 using NorreRex.Entity;
 using System;
 using System.ComponentModel;

@@ -1,5 +1,5 @@
 using System;
-using NorreRex.Loc;
+using Lang;
 
 namespace NorreRex.Entity
 {

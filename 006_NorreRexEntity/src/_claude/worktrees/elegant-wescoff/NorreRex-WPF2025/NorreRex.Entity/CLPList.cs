@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
-using PropertyChanged;
 
 namespace NorreRex.Entity
 {
@@ -43,9 +42,9 @@ namespace NorreRex.Entity
                 c.Hvety += " + " + H.TextOznaceni;
                 c.TextVet += " + " + H.Veta;
                 if (H.Organs.Count > 0)
-                    c.Hvety += " [" + ((DangerousSubstances.Organ[])H.Organs).GetString(ci) + "]";
+                    c.Hvety += " [" + H.Organs.GetString(ci) + "]";
                 if (H.ExposureRoutes.Count > 0)
-                    c.Hvety += " [" + ((NorreRex.Entity.HExposure[])H.ExposureRoutes).GetString(ci) + "]";
+                    c.Hvety += " [" + H.ExposureRoutes.GetString(ci) + "]";
                 if (c.Symbol == null || !c.Symbol.HasValue)
                 {
                     if (H.Symbol.HasValue)
@@ -72,9 +71,9 @@ namespace NorreRex.Entity
                 };
 
                 if (H.Organs.Count > 0)
-                    New.Hvety += " [" + ((DangerousSubstances.Organ[])H.Organs).GetString(ci) + "]";
+                    New.Hvety += " [" + H.Organs.GetString(ci) + "]";
                 if (H.ExposureRoutes.Count > 0)
-                    New.Hvety += " [" + ((NorreRex.Entity.HExposure[])H.ExposureRoutes).GetString(ci) + "]";
+                    New.Hvety += " [" + H.ExposureRoutes.GetString(ci) + "]";
                 
 
                 clp.Add(New);

@@ -1,6 +1,6 @@
 using System.Collections.Immutable;
 using System.Globalization;
-using NorreRex.Loc;
+using Lang;
 
 /// <summary>
 /// Immutable catalog of all supported D statements and their localized descriptions.

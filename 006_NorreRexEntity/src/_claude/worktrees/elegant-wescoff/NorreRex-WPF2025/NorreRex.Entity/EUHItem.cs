@@ -6,8 +6,7 @@ using System.Globalization;
 using System.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using PropertyChanged;
-using NorreRex.Loc;
+using Lang;
 
 namespace NorreRex.Entity
 {

@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 using System.Text.RegularExpressions;
 using Newtonsoft.Json;
 using Lang;
-using PropertyChanged;
 
 namespace NorreRex.Entity
 {
@@ -297,7 +296,7 @@ namespace NorreRex.Entity
                 if (testText.Contains("EUH066")) Add(EUHOznaceni.EUH066);
                 if (testText.Contains("EUH070")) Add(EUHOznaceni.EUH070);
                 if (testText.Contains("EUH071")) Add(EUHOznaceni.EUH071);
-                if (testText.Contains("EUH201")) Add(EUHOznaceni.EUH201);
+                if (testText.Replace("EUH201A", string.Empty).Contains("EUH201")) Add(EUHOznaceni.EUH201);
                 if (testText.Contains("EUH201A")) Add(EUHOznaceni.EUH201A);
                 if (testText.Contains("EUH202")) Add(EUHOznaceni.EUH202);
                 if (testText.Contains("EUH203")) Add(EUHOznaceni.EUH203);
@@ -312,7 +311,7 @@ namespace NorreRex.Entity
                     Add(s);
                 }
 
-                if (testText.Contains("EUH209")) Add(EUHOznaceni.EUH209);
+                if (testText.Replace("EUH209A", string.Empty).Contains("EUH209")) Add(EUHOznaceni.EUH209);
                 if (testText.Contains("EUH209A")) Add(EUHOznaceni.EUH209A);
                 if (testText.Contains("EUH210")) Add(EUHOznaceni.EUH210);
                 if (testText.Contains("EUH211")) Add(EUHOznaceni.EUH211);

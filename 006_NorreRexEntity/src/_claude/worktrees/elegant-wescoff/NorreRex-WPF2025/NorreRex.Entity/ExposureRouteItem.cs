@@ -1,7 +1,7 @@
 using System.Globalization;
 using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
-using NorreRex.Loc;
+using Lang;
 
 namespace NorreRex.Entity
 {
