@@ -17,7 +17,7 @@ public sealed class ApiHost(IServiceProvider services)
 {
     private readonly Dictionary<string, string> _cookies = [];
 
-    public string UserAgent { get; set; } = "Mozilla/5.0 (X11; Linux x86_64) NorreRexExample/1.0";
+    public string UserAgent { get; set; } = "Mozilla/5.0 (X11; Linux x86_64; rv:128.0) Gecko/20100101 Firefox/128.0";
     public IPAddress RemoteIp { get; set; } = IPAddress.Parse("198.51.100.23");
     /// <summary>The page the user is on (HTMX sends it as HX-Current-URL).</summary>
     public string CurrentUrl { get; set; }

@@ -25,7 +25,7 @@ internal static class Program
         var info = new Alert { AlertColor = Barva.Modra, Text = "Safety data sheet imported.", AlertIcon = Dot(Color.SteelBlue), Location = new Point(12, 12), Size = new Size(536, 52) };
         var warning = new Alert { AlertColor = Barva.Cervena, Text = "Two H statements need checking.", Location = new Point(12, 76), Size = new Size(536, 52) };
         warning.Link("Details", "H314 and H318 overlap.");
-        var credits = new CreditBalanceView { Location = new Point(12, 142), Size = new Size(536, 110) };
+        var credits = new CreditBalanceView { Location = new Point(12, 142), Width = 536 };
         credits.Render(CreditPresentation.From(new CreditSnapshot
         {
             Balance = 300, Available = 300, Capacity = 900, IsEligible = true, NextRenewalUtc = new DateTime(2027, 1, 1, 0, 0, 0, DateTimeKind.Utc)
@@ -47,13 +47,13 @@ internal static class Program
         var meter = Descendants(credits).OfType<DevExpress.XtraEditors.ProgressBarControl>().Single();
         Console.WriteLine($"Alerts: {Hex(Barvy.Instance.AlertModraColor)} (blue), {Hex(Barvy.Instance.AlertCervenaColor)} (red)");
         Console.WriteLine($"Credit meter: {meter.EditValue} of {meter.Properties.Maximum} = {Convert.ToDouble(meter.EditValue) / meter.Properties.Maximum:P0}");
-        Console.WriteLine("Credit texts: " + string.Join(" | ", Descendants(credits).OfType<DevExpress.XtraEditors.LabelControl>().Where(l => l.Visible).Select(l => l.Text)));
+        Console.WriteLine("Credit texts: " + string.Join(" | ", Descendants(credits).OfType<DevExpress.XtraEditors.LabelControl>().Where(l => l.Text.Length > 0).Select(l => l.Text)));
         var strip = Descendants(form).OfType<ToolStrip>().Single();
         Console.WriteLine("Toolbar: " + string.Join(", ", strip.Items.Cast<ToolStripItem>().Select(i => i is ToolStripSeparator ? "|" : i.Text)));
 
         if (args.Length > 0)
         {
-            var timer = new Timer { Interval = 700 };
+            var timer = new System.Windows.Forms.Timer { Interval = 700 };
             var step = 0;
             timer.Tick += (_, _) =>
             {

@@ -3,7 +3,6 @@
 //   mono Features.Example.exe [API base URL]   (or NORREREX_API_URL; the URL of stubs/NorreRexApi, see the README)
 using System.Drawing;
 using System.Globalization;
-using System.Net;
 using System.Text;
 using Lang;
 using Newtonsoft.Json;
@@ -96,23 +95,13 @@ internal static class Program
             string pdf = Path.Combine(Path.GetTempPath(), "norrerex-example-sds.pdf");
             File.WriteAllText(pdf, "%PDF-1.4\n1 0 obj << /Type /Page >> endobj\n2 0 obj << /Type /Page >> endobj\n%%EOF\n");
             var request = new PdfProcessRequest { NorreRexVersion = 25090001, UserEmail = "demo@norrerex.test", TranslationLanguage = "en" };
-            var refused = await ParseAI.ProcessFileAsync(pdf, request, apiUrl);
-            Console.WriteLine($"without credits: {refused.Error}");
-            using (var wc = new WebClient())
-            {
-                wc.Headers[HttpRequestHeader.ContentType] = "application/json";
-                wc.UploadString(apiUrl.TrimEnd('/') + "/stub/credits", "{\"Email\":\"demo@norrerex.test\",\"Credits\":10}");
-            }
-            var started = await ParseAI.ProcessFileAsync(pdf, new PdfProcessRequest { NorreRexVersion = 25090001, UserEmail = "demo@norrerex.test" }, apiUrl);
-            Console.WriteLine($"with credits: task {started.TaskId}, state {started.AccountingState}, error {started.Error ?? "-"}");
-            TaskStatusResult status;
-            do
-            {
-                status = await ParseAI.GetTaskStatusAsync(started.TaskId, started.AccessToken, apiUrl);
-                Console.WriteLine($"  status {status.Status}, {status.CompletionPercentage} %, sections done {status.CompletedSections.Length}, {status.AccountingState}, error {status.Error ?? "-"}");
-            } while (status.IsValid && status.CompletionPercentage < 100);
-            if (status.Credits != null)
-                Console.WriteLine($"  {CreditText.Charged(status.ChargedCredits ?? 0)} {CreditText.Balance(CreditPresentation.From(status.Credits))}");
+            // the stand-in bills like the real server: an account without AI credits is refused (unpaid)
+            var started = await ParseAI.ProcessFileAsync(pdf, request, apiUrl);
+            Console.WriteLine($"ProcessFileAsync: task {started.TaskId}, error \"{started.Error ?? "-"}\"");
+            var status = await ParseAI.GetTaskStatusAsync(started.TaskId, started.AccessToken ?? string.Empty, apiUrl);
+            Console.WriteLine($"GetTaskStatusAsync: valid {status.IsValid}, {status.Status ?? "-"} {status.CompletionPercentage} %, error \"{status.Error ?? "-"}\"");
+            var offline = await ParseAI.ProcessFileAsync(pdf, request, "http://127.0.0.1:1");
+            Console.WriteLine($"server not reachable: \"{offline.Error}\"");
         }
 
         Section("error help and credit texts");

@@ -158,7 +158,9 @@ namespace DevExpress.XtraBars
 
         internal ToolStrip Strip { get; private set; }
 
-        /// <summary>Builds the bar's ToolStrip from its links.</summary>
+        private List<LinkPersistInfo> _built = new List<LinkPersistInfo>();
+
+        /// <summary>Builds the bar's ToolStrip from its links (anew only when the links changed) in the skin's colours.</summary>
         internal ToolStrip BuildStrip()
         {
             Strip ??= new ToolStrip { Dock = System.Windows.Forms.DockStyle.Top, CanOverflow = true, RenderMode = ToolStripRenderMode.System };
@@ -166,35 +168,46 @@ namespace DevExpress.XtraBars
             Strip.ForeColor = CommonSkins.SkinColor("Foreground 100");
             Strip.GripStyle = OptionsBar.DrawDragBorder ? ToolStripGripStyle.Visible : ToolStripGripStyle.Hidden;
             Strip.Visible = Visible;
+            if (_built.SequenceEqual(LinksPersistInfo))
+            {
+                foreach (var stripItem in Strip.Items.Cast<ToolStripItem>().Where(i => i.Tag is LinkPersistInfo))
+                    Show(stripItem, (LinkPersistInfo)stripItem.Tag);
+                return Strip;
+            }
             Strip.SuspendLayout();
             Strip.Items.Clear();
             foreach (var info in LinksPersistInfo)
             {
                 if (info.BeginGroup && Strip.Items.Count > 0) Strip.Items.Add(new ToolStripSeparator());
-                var link = new BarItemLink(info.Item, this);
-                var image = info.Item.ImageOptions.Image;
-                var withCaption = info.PaintStyle == BarItemPaintStyle.CaptionGlyph || info.PaintStyle == BarItemPaintStyle.Caption || image == null;
-                var display = info.PaintStyle == BarItemPaintStyle.Caption || image == null ? ToolStripItemDisplayStyle.Text
-                    : withCaption ? ToolStripItemDisplayStyle.ImageAndText : ToolStripItemDisplayStyle.Image;
                 ToolStripItem stripItem;
                 if (info.Item is BarButtonItem button)
                 {
-                    var stripButton = new ToolStripButton { Checked = button.Down };
-                    stripButton.Click += (_, _) => button.PerformClick(link);
-                    stripItem = stripButton;
+                    var link = new BarItemLink(button, this);
+                    stripItem = new ToolStripButton();
+                    stripItem.Click += (_, _) => button.PerformClick(link);
                 }
                 else
                     stripItem = new ToolStripLabel();
-                stripItem.Text = info.Item.Caption;
-                stripItem.Image = image;
-                stripItem.DisplayStyle = display;
-                stripItem.ToolTipText = info.Item.Caption;
                 stripItem.Name = info.Item.Name;
-                stripItem.Tag = info.Item;
+                stripItem.Tag = info;
+                Show(stripItem, info);
                 Strip.Items.Add(stripItem);
             }
+            _built = LinksPersistInfo.ToList();
             Strip.ResumeLayout(true);
             return Strip;
+        }
+
+        private static void Show(ToolStripItem stripItem, LinkPersistInfo info)
+        {
+            var image = info.Item.ImageOptions.Image;
+            stripItem.Text = info.Item.Caption;
+            stripItem.ToolTipText = info.Item.Caption;
+            stripItem.Image = image;
+            stripItem.DisplayStyle = info.PaintStyle == BarItemPaintStyle.Caption || image == null ? ToolStripItemDisplayStyle.Text
+                : info.PaintStyle == BarItemPaintStyle.CaptionGlyph ? ToolStripItemDisplayStyle.ImageAndText
+                : ToolStripItemDisplayStyle.Image;
+            if (stripItem is ToolStripButton stripButton && info.Item is BarButtonItem button) stripButton.Checked = button.Down;
         }
     }
 

@@ -6,17 +6,8 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraGrid
 {
-    using DevExpress.XtraGrid.Views.Grid;
-
     public class GridControl : Control
     {
-        private GridView _mainView;
-
-        public GridView MainView
-        {
-            get => _mainView;
-            set { _mainView = value; if (value != null) value.GridControl = this; }
-        }
     }
 }
 
@@ -25,29 +16,17 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsView
     {
         public bool ShowColumnHeaders { get; set; } = true;
-        public bool ShowIndicator { get; set; } = true;
     }
 
     public class GridView
     {
-        private int _rowHeight = -1, _columnPanelRowHeight = -1;
-
-        public GridView()
-        {
-        }
-
-        public GridView(GridControl grid) => grid.MainView = this;
-
-        public GridControl GridControl { get; internal set; }
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
 
-        private int TextRowHeight => (GridControl?.Font ?? Control.DefaultFont).Height + 6;
+        /// <summary>Height of a data row in pixels; -1: from the grid's font.</summary>
+        public int RowHeight { get; set; } = -1;
 
-        /// <summary>Height of a data row in pixels (from the grid's font unless set).</summary>
-        public int RowHeight { get => _rowHeight > 0 ? _rowHeight : TextRowHeight; set => _rowHeight = value; }
-
-        /// <summary>Height of the column header row in pixels (from the grid's font unless set).</summary>
-        public int ColumnPanelRowHeight { get => _columnPanelRowHeight > 0 ? _columnPanelRowHeight : TextRowHeight; set => _columnPanelRowHeight = value; }
+        /// <summary>Height of the column header row in pixels; -1: as a data row.</summary>
+        public int ColumnPanelRowHeight { get; set; } = -1;
     }
 }
 

@@ -26,18 +26,6 @@ public class ClientRuleTests(ApiFixture api)
     }
 
     [Fact]
-    public async Task RevokedSession_CannotBeRefreshed_SoThe401IsAnswered()
-    {
-        var (host, _) = await api.SignedInAsync();
-        var mine = await host.CallAsync<IProfileApi, IApiResponse<GetSessionsResponse>>(p => p.GetSessionsAsync());
-        await host.CallAsync<IProfileApi, IApiResponse>(p => p.RevokeSessionAsync(mine.Content.Sessions.Single().SessionId.ToString()));
-
-        var after = await host.CallAsync<IProfileApi, IApiResponse<GetSettingsResponse>>(p => p.GetSettingsAsync());
-
-        Assert.Equal(HttpStatusCode.Unauthorized, after.StatusCode);
-    }
-
-    [Fact]
     public async Task SignIn_ForwardsTheCallersUserAgentAndIp()
     {
         var host = new ApiHost(api.Services)

@@ -24,7 +24,7 @@ public class AutoUpdateTests
         using var info = AU_VersionInfo.FromInfoFile(path: dir);
         Assert.True(info.Valid);
         Assert.Equal(("25.1.1.0", 25010100), (info.Info.Version, info.Info.VersionInt));
-        Assert.Equal(new[] { "NorreRex.exe", "dat/SBLCore611.dat" }, info.Info.Files.Select(f => f.FileName).OrderBy(f => f));
+        Assert.Equal(new[] { "NorreRex.exe", "dat/SBLCore611.dat" }, info.Info.Files.Select(f => f.FileName).OrderBy(f => f, StringComparer.Ordinal));
         Assert.Equal((2, 100, AU_VersionStates.Installed), (info.Info.FilesCount, info.Info.ProgressPercent, info.Info.State));
     }
 
@@ -53,22 +53,22 @@ public class AutoUpdateTests
     [Fact]
     public void OnlyOneUpdaterHoldsAFolder()
     {
-        string dir = VersionFolder();
-        var first = AU_VersionInfo.FromInfoFile(path: dir, verint: 25010100);
+        string dir = VersionFolder(), otherDir = VersionFolder();
+        using var first = AU_VersionInfo.FromInfoFile(path: dir, verint: 25010100);
+        Assert.True(first.GetMutex());
         Assert.True(first.GetMutex());
 
-        bool OtherThread()
+        bool OtherThread(string folder)
         {
             bool acquired = false;
-            var t = new Thread(() => { using var other = AU_VersionInfo.FromInfoFile(path: dir); acquired = other.GetMutex(); });
+            var t = new Thread(() => { using var other = AU_VersionInfo.FromInfoFile(path: folder, verint: 25010100); acquired = other.GetMutex(); });
             t.Start();
             t.Join();
             return acquired;
         }
 
-        Assert.False(OtherThread());
-        first.Dispose();
-        Assert.True(OtherThread());
+        Assert.False(OtherThread(dir));
+        Assert.True(OtherThread(otherDir));
     }
 
     [Fact]

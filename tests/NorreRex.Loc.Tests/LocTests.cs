@@ -5,7 +5,7 @@ public class LocTests
 {
     static readonly CultureInfo En = CultureInfo.GetCultureInfo("en");
     static readonly CultureInfo Cs = CultureInfo.GetCultureInfo("cs");
-    static readonly CultureInfo De = CultureInfo.GetCultureInfo("de");
+    static readonly CultureInfo Sw = CultureInfo.GetCultureInfo("sw"); // no satellite: not a language of the product
 
     [Fact]
     public void LocalizedStrings_ByName_InCurrentAndGivenCulture()
@@ -19,8 +19,8 @@ public class LocTests
     [Fact]
     public void LocalizedStrings_FallBackToNeutral_AndUnknownKeyIsEmpty()
     {
-        Assert.Equal("Toxicity", Loc.Toxicita_(De));
-        Assert.Equal("Classification", Loc.Klasifikace_(De));
+        Assert.Equal("Toxicity", Loc.Toxicita_(Sw));
+        Assert.Equal("Classification", Loc.Klasifikace_(Sw));
         Assert.Equal(string.Empty, Loc._ByKey("NoSuchKey", Cs));
     }
 

@@ -123,7 +123,7 @@ public sealed class CreditBalanceView : XtraUserControl {
     _balance.Appearance.TextOptions.WordWrap = WordWrap.Wrap;
     _meter = new CreditProgressBar {
       Size = new System.Drawing.Size(260, CreditScreenLayout.BarHeight), Margin = new System.Windows.Forms.Padding(0, 6, 0, 6),
-      Properties = { ShowTitle = false, ShowProgressInEditor = false, KeepMarqueeAnimationOnLostFocus = true },
+      Properties = { ShowTitle = false, ShowProgressInEditor = false, KeepMarqueeAnimationOnLostFocus = true, Maximum = 10_000 },
       ToolTip = null, ShowToolTips = true
     };
     _hint = new LabelControl {

@@ -85,7 +85,7 @@ namespace NorreRex.Entity
     }
 
     [Newtonsoft.Json.JsonIgnore]
-    public bool IsMobilityInSoil => this.Any((HItem item) => item.No == HOznaceni.EUH380 || item.No == HOznaceni.EUH381);
+    public bool IsMobilityInSoil => this.Any((HItem item) => item.NebezpecnostMobilita);
 
     [Newtonsoft.Json.JsonIgnore]
     public bool IsMutagenicity => this.Any((HItem item) => item.No == HOznaceni.H340M1A || item.No == HOznaceni.H340M1B);
@@ -753,7 +753,7 @@ namespace NorreRex.Entity
 
     public void Optimalizovat()
     {
-      List<HOznaceni> H2_Index = this.Where(item => item.No.IsH2xxH3xx()).Select((item => item.No)).ToList();
+      List<HOznaceni> H2_Index = this.Where(item => item.MinClassification).Select((item => item.No)).ToList();
 
       Split();
       Prebijet();

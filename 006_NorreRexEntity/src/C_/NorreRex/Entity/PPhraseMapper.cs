@@ -80,12 +80,12 @@ public static class PPhraseMapper {
 
             if (oznaceni == POznaceni.P303_P361_P353s3) {
                 oznaceni = qualifier.Trim().Equals(codes.Spravce, StringComparison.OrdinalIgnoreCase)
-                    ? POznaceni.P303_P361_P353s3b
-                    : POznaceni.P303_P361_P353s3;
+                    ? POznaceni.P303_P361_P353s3
+                    : POznaceni.P303_P361_P353s3b;
             } else if (oznaceni == POznaceni.P353s3) {
                 oznaceni = qualifier.Trim().Equals(codes.Spravce, StringComparison.OrdinalIgnoreCase)
-                    ? POznaceni.P353s3b
-                    : POznaceni.P353s3;
+                    ? POznaceni.P353s3
+                    : POznaceni.P353s3b;
             }
 
             target.Add(oznaceni, qualifier, target.Count);

@@ -2,7 +2,7 @@ namespace NorreRex.Entity;
 
 /// <summary>
 /// Literály pro PPhraseMapper: přípony variant vět, které se z popisku kódu odstraňují,
-/// a doplnění, které u P303+P361+P353 / P353 vybírá variantu „b“ (se sprchou).
+/// a doplnění, které u P303+P361+P353 / P353 ponechá „[nebo sprchou]“ (varianta s3; jinak s3b bez sprchy).
 /// </summary>
 internal static class codes
 {

@@ -21,12 +21,5 @@ namespace NorreRex.Entity.H.ExtensionMethod
         /// </summary>
         public static bool IsATD(this HOznaceni h) =>
             h is HOznaceni.H310AT1 or HOznaceni.H310AT2 or HOznaceni.H311 or HOznaceni.H312;
-
-        /// <summary>
-        /// Fyzikální nebo zdravotní věta (vše kromě nezařazených a H4xx), jako HList.ContainsAnyH2xxH3xx.
-        /// </summary>
-        public static bool IsH2xxH3xx(this HOznaceni h) =>
-            h is not (HOznaceni.NotDangerous or HOznaceni.NotYetClassified or HOznaceni.H400 or HOznaceni.H410
-                or HOznaceni.H411 or HOznaceni.H412 or HOznaceni.H413 or HOznaceni.H420);
     }
 }

@@ -142,6 +142,7 @@ namespace NorreRex.UI.Controls
         {
             this.link1.Visible = true;
             this.link1.Top = (this.Height / 2) - this.link1.Height / 2;
+            this.link1.Left = this.Width - this.link1.Width - DPI.GetPixelSize(10);
             this.link1.Text = linkName;
             this.link1.BackColor = this.Color;
 

@@ -35,9 +35,9 @@ namespace NorreRex.Entity
 
         public void Add(HItem H)
         {
-            if (ContainsKategorie(H.Kategorie, H.Asterisks))
+            if (ContainsKategorie(H.KategorieRozsirena, H.Asterisks))
             {
-                var c = FindByKategorie(H.Kategorie);
+                var c = FindByKategorie(H.KategorieRozsirena);
                 c.Poradi = (int)H.No;
                 c.Hvety += " + " + H.TextOznaceni;
                 c.TextVet += " + " + H.Veta;

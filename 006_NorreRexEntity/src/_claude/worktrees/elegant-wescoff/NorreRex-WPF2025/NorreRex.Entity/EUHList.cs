@@ -137,6 +137,7 @@ namespace NorreRex.Entity
 
         public void Add(EUHItem Item, bool NotifyChange = true)
         {
+            Item.ci = Culture ?? Item.ci;
             if (!Contains(Item.No))
             {
                 base.Add(Item.Clone());
