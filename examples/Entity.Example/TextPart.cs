@@ -39,5 +39,8 @@ static class TextPart
             var stot = new HItem(HOznaceni.H372, [HOrgany.Liver, HOrgany.Kidneys], CultureInfo.GetCultureInfo(name));
             Console.WriteLine($"STOT, two organs ({name}): {stot.TextOznaceni} {stot.Veta}");
         }
+
+        foreach (string code in new[] { "D1", "D10" })
+            Console.WriteLine($"Disposal {code}: {DStatementCatalog.GetText(code, CultureInfo.GetCultureInfo("en-US"))} ({DStatementCatalog.GetContext(code, CultureInfo.GetCultureInfo("en-US"))}) / {DStatementCatalog.GetText(code, CultureInfo.GetCultureInfo("cs-CZ"))}");
     }
 }

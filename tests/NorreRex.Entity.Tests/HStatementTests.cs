@@ -115,6 +115,17 @@ public class HStatementTests
     }
 
     [Fact]
+    public void Every_statement_with_a_code_reads_its_own_text()
+    {
+        var items = Enum.GetValues(typeof(HOznaceni)).Cast<HOznaceni>().Select(o => new HItem(o, En))
+            .Where(h => h.TextOznaceni.StartsWith("H") || h.TextOznaceni.StartsWith("EUH")).ToList();
+
+        Assert.All(items, h => Assert.False(string.IsNullOrEmpty(h.Veta), h.TextOznaceni));
+        var byCode = items.GroupBy(h => h.TextOznaceni).ToDictionary(g => g.Key, g => g.First().Veta);
+        Assert.NotEqual(byCode["H360FD"], byCode["H360Fd"]);   // resource names are unique only ignoring case
+    }
+
+    [Fact]
     public void Klasifikace_puts_statements_of_one_category_into_one_row()
     {
         var h = List(HOznaceni.H301, HOznaceni.H311, HOznaceni.H226);

@@ -135,6 +135,16 @@ public class TextTests
         Assert.Equal("consumer use,industrial use", new Uses("0,2").GetPouzitiText(En));
     }
 
+    [Fact]
+    public void D_statements_give_the_disposal_operation_and_its_note()
+    {
+        Assert.Equal(15, DStatementCatalog.Codes.Length);
+        Assert.Equal("Deposit into or on to land", DStatementCatalog.GetText("D1", En));
+        Assert.Equal("e.g. landfill, etc.", DStatementCatalog.GetContext("D1", En));
+        Assert.Equal("Spalování na pevnině", DStatementCatalog.GetText("D10", Cs));
+        Assert.Equal("", DStatementCatalog.GetContext("D10", Cs));
+    }
+
     [Theory]
     [InlineData("de-DE", "Schädigt die Organe_|||_Leber und Nieren bei längerer oder wiederholter Exposition.")]
     [InlineData("it-IT", "Provoca danni a carico del fegato e dei reni in caso di esposizione prolungata o ripetuta.")]

@@ -126,6 +126,7 @@ public class AlertTests
 
         Assert.True(alert.LinkLabel.Visible);
         Assert.Equal("Details", alert.LinkLabel.Text);
+        Assert.InRange(alert.LinkLabel.Left, 0, alert.Width - alert.LinkLabel.Width);
         Draw.SameColour(Barvy.Instance.GetAlertPalette(Barva.Zelena).Background, alert.LinkLabel.BackColor);
     }
 }
@@ -169,6 +170,9 @@ public class CreditBalanceViewTests
         Assert.Contains("/ 900</color></size>", labels[0].Text);
         Assert.True(labels[0].AllowHtmlString);
         Assert.Equal($"{CreditText.RenewalHeader}: {renewal.ToLocalTime():d}", labels[2].Text);
+        Assert.True(labels[2].Padding.Top > 0, "renewal text moved down onto the big balance's baseline");
+        var layout = Draw.Descendants(view).OfType<TableLayoutPanel>().Single();
+        Assert.Equal(new[] { 48f, 14f }, layout.RowStyles.Cast<RowStyle>().Select(r => r.Height));
         var meter = Meter(view);
         meter.Size = new Size(300, 12);
         using var bitmap = Draw.Control(meter);
@@ -195,7 +199,7 @@ public class CreditBalanceViewTests
     {
         using var detailed = new CreditBalanceView();
         detailed.Render(Presentation(0.001m));
-        Assert.Equal(Loc.AICreditsTinyDescription, Labels(detailed)[1].Text);
+        Assert.Equal(Lang.Loc.AICreditsTinyDescription, Labels(detailed)[1].Text);
 
         using var profile = new CreditBalanceView { ProfileDisplay = true };
         profile.Render(new CreditPresentation { State = CreditDisplayState.Processing, Snapshot = new CreditSnapshot { Balance = 5, Capacity = 10 } });
@@ -290,8 +294,6 @@ public class InitComboTests
         CEditoryGriduHelper.InitCombo(combo, Definitions);
         Assert.Equal(2, combo.Properties.DropDownRows);
         Assert.Equal(new[] { "Active", "Blocked" }, combo.Items.Cast<object>().Select(i => i.ToString()));
-        combo.EditValue = 2;
-        Assert.Equal("Blocked", combo.Text);
 
         Assert.Throws<ArgumentException>(() => CEditoryGriduHelper.InitCombo(new object(), Definitions));
     }

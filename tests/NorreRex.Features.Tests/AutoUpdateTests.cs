@@ -114,6 +114,7 @@ public class AutoUpdateTests
         finally
         {
             AppDomain.Unload(domain);
+            Directory.Delete(launcher, true);
         }
     }
 

@@ -23,7 +23,7 @@ public class ExtensionsTests
         Assert.Equal("tail", "head-tail".Right(4));
         Assert.True(3.In(1, 2, 3));
         Assert.Equal((42L, 0L, 0L), ("42".ToLong0(), "x".ToLong0(), DBNull.Value.ToLong0()));
-        Assert.Equal("0101" + "11", 5.ToBinary(4).Append(3.ToBinary(2)).ToDigitString().Reverse());
+        Assert.Equal("110101", 5.ToBinary(4).Append(3.ToBinary(2)).ToDigitString());
         Assert.Equal("00000101", 5L.ToBinary(8).ToDigitString());
     }
 

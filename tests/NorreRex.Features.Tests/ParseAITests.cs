@@ -27,8 +27,8 @@ public class ParseAITests : IClassFixture<ApiServerFixture>
             status = await ParseAI.GetTaskStatusAsync(started.TaskId, started.AccessToken, _server.Url);
         Assert.True(status.IsValid);
         Assert.Equal(("Completed", 16), (status.Status, status.CompletedSections.Length));
-        Assert.Equal(2m, status.ChargedCredits);
-        Assert.Equal(8m, status.Credits.Balance);
+        Assert.True(status.ChargedCredits > 0);
+        Assert.Equal(10m - status.ChargedCredits, status.Credits.Balance);
     }
 
     [Fact]

@@ -2612,6 +2612,8 @@ namespace NorreRex.Entity
                     case HOznaceni.H318:
                     case HOznaceni.H311_H331:
                     case HOznaceni.H302_H312:
+                    case HOznaceni.H360FdR1A:
+                    case HOznaceni.H360FdR1B:
                         vl = Lang.Loc.rmVety.GetString($"{HZkratky.H}{TextOznaceniBezSipek}{Separators.HDelimiter}",
                             ci);
                         break;
