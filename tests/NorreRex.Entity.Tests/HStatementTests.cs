@@ -48,6 +48,20 @@ public class HStatementTests
         Assert.False(h.Single(x => x.No == HOznaceni.H225).MinClassification);
     }
 
+    [Fact]
+    public void Optimalizovat_drops_a_statement_only_for_a_more_severe_one_of_its_route()
+    {
+        foreach (var (codes, left) in new (HOznaceni[], string[])[] {
+            ([HOznaceni.H311, HOznaceni.H319], ["H311", "H319"]),
+            ([HOznaceni.H312, HOznaceni.H330AT1], ["H312", "H330"]),
+            ([HOznaceni.H310AT1, HOznaceni.H311, HOznaceni.H317SS1B], ["H310", "H317"]) })
+        {
+            var h = List(codes);
+            h.Optimalizovat();
+            Assert.Equal(left, Codes(h));
+        }
+    }
+
     [Theory]
     [InlineData("AT1", "H300_H310", HOznaceni.H300_H310AT1, "H300+H310")]
     [InlineData("AT2", "H300_H310_H330", HOznaceni.H300_H310_H330AT2, "H300+H310+H330")]

@@ -30,6 +30,10 @@ public class TextTests
         Assert.Equal(["≥ 1 % and < 10 % H373", "≥ 10 % H372"], h.GeneralLimits.Select(g => g.Concentration + " " + g.H));
         Assert.Equal("Flam. Liq. 2", new HItem(HOznaceni.H225, En).Kategorie);
         Assert.Equal("Org. Perox. CD", new HItem(HOznaceni.H242OPCD, En).Kategorie);
+        var uni = new HList(En);
+        foreach (var c in new[] { HOznaceni.H225, HOznaceni.H301, HOznaceni.H315, HOznaceni.H242OPCD })
+            uni.Add(c);
+        Assert.Equal("Flam. Liq. 2;Acute Tox. 3;Skin Irrit. 2;Org. Perox. CD", uni.TextKategorieUni);
     }
 
     [Fact]
@@ -72,8 +76,8 @@ public class TextTests
     [Fact]
     public void EUH_texts_carry_the_substance_names()
     {
-        Assert.Equal("Contains linalool. May produce an allergic reaction.",
-            new EUHItem(EUHOznaceni.EUH208, ["linalool"]) { ci = En }.Veta);
+        Assert.Equal("Contains linalool, limonene. May produce an allergic reaction.",
+            new EUHItem(EUHOznaceni.EUH208, ["linalool", "limonene"]) { ci = En }.Veta);
 
         var imported = new EUHList();
         imported.ImportFromText("Contains linalool, limonene", En);      // plain text: EUH208 via the "v2" wording
@@ -114,6 +118,12 @@ public class TextTests
 
         var user = new PhraseItem { ConditionsMeet = "PhysicalStateLiquid,UsesConsumer" };
         Assert.Equal("LiquidConsumer use", user.ConditionsMeetText);
+
+        var own = new PhraseItem { CS = "Chraňte před mrazem.", UK = "Берегти від морозу." };
+        Assert.Equal("Берегти від морозу.", own.GetString("uk"));
+        CultureInfo.CurrentUICulture = Cs;      // a Czech machine, Loc.CurrentCulture not set
+        Assert.Equal("Fráze Chraňte před mrazem.", own.LocalizedNameTitle());
+        CultureInfo.CurrentUICulture = En;
     }
 
     [Fact]

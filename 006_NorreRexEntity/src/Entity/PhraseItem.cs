@@ -1049,7 +1049,7 @@ namespace NorreRex.Entity
 
         public string GetString(string language)
         {
-            if (language == "uk") language = "uk-ua";
+            if (language == "uk" && IsStandardPhrase) language = "uk-ua";
             if (IsStandardPhrase)
             {
 				string retStr;

@@ -18,9 +18,9 @@ public class Loc : LocalizedStrings
     public static CultureInfo? CurrentCulture { get; set; }
 
     /// <summary>
-    /// Kultura rozhraní: CurrentCulture, není-li nastavena, CurrentUICulture.
+    /// Kultura rozhraní: CurrentCulture, není-li nastavena, neutrální kultura CurrentUICulture (cs pro cs-CZ).
     /// </summary>
-    public static CultureInfo ci_if => CurrentCulture ?? CultureInfo.CurrentUICulture;
+    public static CultureInfo ci_if => CurrentCulture ?? (CultureInfo.CurrentUICulture.IsNeutralCulture ? CultureInfo.CurrentUICulture : CultureInfo.CurrentUICulture.Parent);
 
     /// <summary>
     /// Vrátí název aktuální kultury, nebo prázdný řetězec.

@@ -100,7 +100,7 @@ namespace NorreRex.Entity
         {
             if (string.IsNullOrEmpty(s))
                 return string.Empty;
-            if (ci.Name == "cs-CZ")
+            if (ci.TwoLetterISOLanguageName == "cs")
             {
                 return s;
             }

@@ -1117,7 +1117,7 @@ namespace NorreRex.Entity
 
       foreach (HItem HItem in this.Where(item => item.No.IsATD()).ToList())
       {
-        if (this.Any(item => item.No == (HOznaceni)((int)HItem.No + 100)))
+        if (this.Any(item => item.No.IsATD() && item.No < HItem.No))
           RemoveAll((Predicate<HItem>)(Item => Item.No == HItem.No));
       }
     }

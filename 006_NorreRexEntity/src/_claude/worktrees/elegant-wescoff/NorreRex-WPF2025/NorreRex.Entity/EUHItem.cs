@@ -58,7 +58,7 @@ namespace NorreRex.Entity
                 {
                     var eSpecific = Lang.Loc.rmVety.GetString("EUH" + TextCode + "eSpecific", ci ?? Loc.ci_if);
                     if (eSpecific != null)
-                        Kod = string.Format(eSpecific, string.Join(": ", SubstanceNames.ToArray()));
+                        Kod = string.Format(eSpecific, string.Join(", ", SubstanceNames.ToArray()));
                 }
                 return Kod;
             }
