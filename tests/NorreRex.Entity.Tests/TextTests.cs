@@ -33,10 +33,15 @@ public class TextTests
     }
 
     [Fact]
-    public void HItem_Veta_in_Czech_declines_the_organs()
+    public void HItem_Veta_in_Czech_and_Greek_declines_the_organs()
     {
         Assert.Equal("Způsobuje poškození jater a ledvin při prodloužené nebo opakované expozici, při vdechování.",
             Stot(Cs, HExposure.Inhalation).Veta);
+        var greek = new HItem(HOznaceni.H373, [HOrgany.Heart, HOrgany.Eyes], CultureInfo.GetCultureInfo("el-GR"));
+        greek.ExposureRoutes.Add(HExposure.Skin);
+        Assert.Equal(["Způsobuje poškození centrální nervové soustavy a krve.",
+            "Μπορεί να προκαλέσει βλάβες της καρδιάς και των οφθαλμών ύστερα από παρατεταμένη ή επανειλημμένη έκθεση, σε επαφή με το δέρμα."],
+            new[] { new HItem(HOznaceni.H370, [HOrgany.CentralNervousSystem, HOrgany.Blood], Cs).Veta, greek.Veta });
     }
 
     [Theory]
