@@ -17,8 +17,8 @@ public static class AccountEndpoints
     public record Price(string TypeKey, string Currency, decimal PriceMonthlyPerMonth);
 
     // Countries the API serves: EU/EEA members take poison-centre notifications (PCN); CH and GB don't.
-    static readonly string[] PcnCountries = "AT BE BG CY CZ DE DK EE ES FI FR GR HR HU IE IS IT LI LT LU LV MT NL NO PL PT RO SE SI SK".Split(' ');
-    static readonly string[] OtherCountries = { "CH", "GB" };
+    internal static readonly string[] PcnCountries = "AT BE BG CY CZ DE DK EE ES FI FR GR HR HU IE IS IT LI LT LU LV MT NL NO PL PT RO SE SI SK".Split(' ');
+    internal static readonly string[] OtherCountries = { "CH", "GB" };
 
     public static IEnumerable<string> LanguagesOf(string country) => CultureInfo.GetCultures(CultureTypes.SpecificCultures)
         .Where(c => c.Name.EndsWith("-" + country, StringComparison.OrdinalIgnoreCase) && c.Name.Split('-').Length == 2)

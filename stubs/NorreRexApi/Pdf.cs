@@ -67,7 +67,7 @@ public sealed class PdfSheet
     // Text-showing operators: strings before Tj/TJ/'/"; a new line on Td, TD, T*, Tm, ', ", ET.
     static void AppendText(string content, StringBuilder text)
     {
-        foreach (Match t in Regex.Matches(content, @"\((?:\\.|[^\\)])*\)|\bT[dD*m]\b|\bET\b|'|""", RegexOptions.Singleline))
+        foreach (Match t in Regex.Matches(content, @"\((?:\\.|[^\\)])*\)|\bT(?:[dDm]\b|\*)|\bET\b|'|""", RegexOptions.Singleline))
         {
             if (t.Value[0] == '(') text.Append(Unescape(t.Value[1..^1]));
             else if (text.Length > 0 && text[^1] != '\n') text.Append('\n');

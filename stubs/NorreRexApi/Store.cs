@@ -18,6 +18,8 @@ public sealed class Account
     public readonly Dictionary<string, JsonObject> Documents = new();   // v4: "<area>/<id>" -> document
     public readonly JsonObject Settings = new();                        // v4 legacy settings
     public DateTimeOffset? LicenceAcceptedUtc;
+    public int LicenceVersion;
+    public readonly List<string> Pending = new();                       // v4: documents uploaded as imported, until confirmed or revoked
 }
 
 public sealed class Subscription
@@ -34,7 +36,7 @@ public sealed class Subscription
 
 public sealed class SubscriptionUser
 {
-    public int Id;
+    public int Id, Permissions;
     public string Email, FullName, Role, Status;
     public DateTimeOffset Added;
     public DateTimeOffset? Removed;

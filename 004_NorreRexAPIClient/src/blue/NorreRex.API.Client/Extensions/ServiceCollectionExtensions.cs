@@ -118,7 +118,7 @@ public static class ServiceCollectionExtensions
         {
             // Register authentication API without AuthenticationHandler to avoid circular dependency
             // (AuthenticationHandler depends on IAuthService, which depends on the authentication API client).
-            services.AddNorreRexRefitClient<IConnectApi>(addAuthenticationHandler: false);
+            services.AddNorreRexRefitClient<IAuthApi>(addAuthenticationHandler: false);
             return services;
         }
 
@@ -141,7 +141,7 @@ public static class ServiceCollectionExtensions
                 ClientSecret = clientSecret
             });
             
-            services.AddNorreRexAuthApi();
+            services.AddNorreRexApi<IConnectApi>();
 
             services.AddScoped<IAuthService, AuthService>();
             
