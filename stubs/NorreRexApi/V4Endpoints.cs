@@ -63,17 +63,17 @@ public static class V4Endpoints
         {
             IEnumerable<KeyValuePair<string, JsonObject>> Docs(Account a) => DocsOf(a, area);
 
-            v4.MapPut("/" + area, async (HttpContext ctx) => Put(ctx.Caller(), area, await Body(ctx)));
+            v4.MapPut("/" + area, async Task<IResult> (HttpContext ctx) => Put(ctx.Caller(), area, await Body(ctx)));
             // The client lists files and substances by POST .../list {Ids} (none: all), the other areas by GET.
             if (area is "files" or "substances")
-                v4.MapPost("/" + area + "/list", async (HttpContext ctx) =>
+                v4.MapPost("/" + area + "/list", async Task<IResult> (HttpContext ctx) =>
                 {
                     var ids = IdsOf(await Body(ctx)).ToHashSet();
                     return Results.Json(Docs(ctx.Caller()).Where(d => ids.Count == 0 || ids.Contains(d.Key[(area.Length + 1)..])).Select(d => d.Value));
                 });
             else
                 v4.MapGet("/" + area, (HttpContext ctx) => Results.Json(Docs(ctx.Caller()).Select(d => d.Value)));
-            v4.MapDelete("/" + area, async (HttpContext ctx) =>
+            v4.MapDelete("/" + area, async Task<IResult> (HttpContext ctx) =>
             {
                 var ids = IdsOf(await Body(ctx)).ToList();
                 var a = ctx.Caller();
@@ -83,8 +83,8 @@ public static class V4Endpoints
                     return Envelope(removed.Count, removed);
                 }
             });
-            v4.MapPost("/" + area + "/detail", async (HttpContext ctx) => Find(ctx, area, IdsOf(await Body(ctx)).FirstOrDefault(), doc => Results.Json(doc)));
-            v4.MapPost("/" + area + "/export", async (HttpContext ctx) =>
+            v4.MapPost("/" + area + "/detail", async Task<IResult> (HttpContext ctx) => Find(ctx, area, IdsOf(await Body(ctx)).FirstOrDefault(), doc => Results.Json(doc)));
+            v4.MapPost("/" + area + "/export", async Task<IResult> (HttpContext ctx) =>
             {
                 var ids = IdsOf(await Body(ctx)).ToHashSet();
                 return Results.Json(Docs(ctx.Caller()).Where(d => ids.Count == 0 || ids.Contains(d.Key[(area.Length + 1)..])).Select(d => d.Value));
@@ -93,18 +93,18 @@ public static class V4Endpoints
 
         // --- files: ids, existence, copies, content, and the exposure scenarios a file's Data holds ---
         v4.MapGet("/files/ids", (HttpContext ctx) => Results.Json(DocsOf(ctx.Caller(), "files").Select(d => d.Key["files/".Length..])));
-        v4.MapPost("/files/exists", async (HttpContext ctx) =>
+        v4.MapPost("/files/exists", async Task<IResult> (HttpContext ctx) =>
         {
             var id = IdsOf(await Body(ctx)).FirstOrDefault();
             return Results.Json(new { Id = id, Exists = ctx.Caller().Documents.ContainsKey($"files/{id}") });
         });
-        v4.MapPost("/files/exposure-scenarios/count", async (HttpContext ctx) => Find(ctx, "files", IdsOf(await Body(ctx)).FirstOrDefault(), doc =>
+        v4.MapPost("/files/exposure-scenarios/count", async Task<IResult> (HttpContext ctx) => Find(ctx, "files", IdsOf(await Body(ctx)).FirstOrDefault(), doc =>
         {
             JsonNode data = null;
             try { data = JsonNode.Parse(doc["Data"]?.ToString() ?? "null"); } catch (System.Text.Json.JsonException) { }
             return Results.Json(new { Id = doc["Id"]?.ToString(), Count = (data as JsonObject)?["ExposureScenarios"] is JsonArray es ? es.Count : 0 });
         }));
-        v4.MapPost("/files/duplicate", async (HttpContext ctx) =>
+        v4.MapPost("/files/duplicate", async Task<IResult> (HttpContext ctx) =>
         {
             var ids = IdsOf(await Body(ctx)).ToList();
             var a = ctx.Caller();
@@ -121,24 +121,24 @@ public static class V4Endpoints
                 return Envelope(copies.Count, copies);
             }
         });
-        v4.MapPost("/files/content", async (HttpContext ctx) => Find(ctx, "files", IdsOf(await Body(ctx)).FirstOrDefault(),
+        v4.MapPost("/files/content", async Task<IResult> (HttpContext ctx) => Find(ctx, "files", IdsOf(await Body(ctx)).FirstOrDefault(),
             doc => Results.Bytes(Encoding.UTF8.GetBytes(doc["Data"]?.ToString() ?? ""), "application/octet-stream")));
 
         // --- Sds: imported or updated sheets, their PCN data, PDF and the lock a computer holds while editing one ---
-        v4.MapPost("/sds", async (HttpContext ctx) => Put(ctx.Caller(), "sds", await Body(ctx)));
+        v4.MapPost("/sds", async Task<IResult> (HttpContext ctx) => Put(ctx.Caller(), "sds", await Body(ctx)));
         foreach (var path in new[] { "", "/pcn", "/list", "/hash" })
-            v4.MapPut("/sds" + path, async (HttpContext ctx) => Put(ctx.Caller(), "sds", Without(await Body(ctx), "OnlyOld"), merge: true));
+            v4.MapPut("/sds" + path, async Task<IResult> (HttpContext ctx) => Put(ctx.Caller(), "sds", Without(await Body(ctx), "OnlyOld"), merge: true));
         v4.MapGet("/sds", (HttpContext ctx) => Results.Json(DocsOf(ctx.Caller(), "sds").Select(d => Without(d.Value, "Base64Pdf", "Data", "PcnData"))));
-        v4.MapPost("/sds/detail", async (HttpContext ctx) => Find(ctx, "sds", IdsOf(await Body(ctx)).FirstOrDefault(), doc => Results.Json(Without(doc, "Base64Pdf"))));
-        v4.MapPost("/sds/export", async (HttpContext ctx) => Find(ctx, "sds", IdsOf(await Body(ctx)).FirstOrDefault(), doc => Results.Json(doc)));
+        v4.MapPost("/sds/detail", async Task<IResult> (HttpContext ctx) => Find(ctx, "sds", IdsOf(await Body(ctx)).FirstOrDefault(), doc => Results.Json(Without(doc, "Base64Pdf"))));
+        v4.MapPost("/sds/export", async Task<IResult> (HttpContext ctx) => Find(ctx, "sds", IdsOf(await Body(ctx)).FirstOrDefault(), doc => Results.Json(doc)));
         v4.MapGet("/sds/list-pcn", (HttpContext ctx, Guid id) => Find(ctx, "sds", id.ToString(), doc => Results.Json(new { Id = id, PcnList = doc["PcnList"]?.ToString() })));
-        v4.MapPost("/sds/pcn", async (HttpContext ctx) => Find(ctx, "sds", IdsOf(await Body(ctx)).FirstOrDefault(),
+        v4.MapPost("/sds/pcn", async Task<IResult> (HttpContext ctx) => Find(ctx, "sds", IdsOf(await Body(ctx)).FirstOrDefault(),
             doc => Results.Json(new { Id = doc["Id"]?.ToString(), PcnData = doc["PcnData"]?.ToString(), PcnList = doc["PcnList"]?.ToString() })));
-        v4.MapPost("/sds/pcn-only", async (HttpContext ctx) => Find(ctx, "sds", IdsOf(await Body(ctx)).FirstOrDefault(),
+        v4.MapPost("/sds/pcn-only", async Task<IResult> (HttpContext ctx) => Find(ctx, "sds", IdsOf(await Body(ctx)).FirstOrDefault(),
             doc => Results.Json(new { Id = doc["Id"]?.ToString(), PcnData = doc["PcnData"]?.ToString() })));
-        v4.MapPost("/sds/pdf", async (HttpContext ctx) => Find(ctx, "sds", IdsOf(await Body(ctx)).FirstOrDefault(), doc =>
+        v4.MapPost("/sds/pdf", async Task<IResult> (HttpContext ctx) => Find(ctx, "sds", IdsOf(await Body(ctx)).FirstOrDefault(), doc =>
             doc["Base64Pdf"]?.ToString() is { Length: > 0 } pdf ? Results.Bytes(Convert.FromBase64String(pdf), "application/pdf") : Error(404, "This sheet has no PDF.", "Id", "NoPdf")));
-        v4.MapDelete("/sds", async (HttpContext ctx) =>
+        v4.MapDelete("/sds", async Task<IResult> (HttpContext ctx) =>
         {
             var id = IdsOf(await Body(ctx)).FirstOrDefault();
             var a = ctx.Caller();
@@ -148,7 +148,7 @@ public static class V4Endpoints
                 return a.Documents.Remove($"sds/{id}") ? Envelope(1, new[] { id }) : Envelope(0, Array.Empty<string>());
             }
         });
-        v4.MapPut("/sds/lock", async (HttpContext ctx) =>
+        v4.MapPut("/sds/lock", async Task<IResult> (HttpContext ctx) =>
         {
             var body = await Body(ctx);
             var a = ctx.Caller();
@@ -162,12 +162,12 @@ public static class V4Endpoints
                 return Envelope(1, new[] { id });
             }
         });
-        v4.MapPost("/sds/lock", async (HttpContext ctx) =>
+        v4.MapPost("/sds/lock", async Task<IResult> (HttpContext ctx) =>
         {
             var id = IdsOf(await Body(ctx)).FirstOrDefault();
             return Results.Json(ctx.Caller().Documents.TryGetValue($"sds-lock/{id}", out var held) ? held : new JsonObject { ["Id"] = id, ["LockedUtc"] = null });
         });
-        v4.MapDelete("/sds/lock", async (HttpContext ctx) =>
+        v4.MapDelete("/sds/lock", async Task<IResult> (HttpContext ctx) =>
         {
             var id = IdsOf(await Body(ctx)).FirstOrDefault();
             var a = ctx.Caller();
@@ -180,15 +180,15 @@ public static class V4Endpoints
                 : (key["Type"] is not { } type || d.Value["Type"]?.ToString() == type.ToString()) && (key["CustomId"] is not { } custom || d.Value["CustomId"]?.ToString() == custom.ToString()));
         static IResult OneSpestr(HttpContext ctx, JsonObject key, params string[] without) =>
             SpestrOf(ctx.Caller(), key).Select(d => d.Value).FirstOrDefault() is { } doc ? Results.Json(Without(doc, without)) : Error(404, "No such Spestr item.", "Id", "NotFound");
-        v4.MapPut("/spestr", async (HttpContext ctx) => Put(ctx.Caller(), "spestr", await Body(ctx)));
-        v4.MapPut("/spestr/lite", async (HttpContext ctx) => Put(ctx.Caller(), "spestr", await Body(ctx), merge: true));
-        v4.MapPut("/spestr/data", async (HttpContext ctx) => Put(ctx.Caller(), "spestr", await Body(ctx), merge: true));
-        v4.MapPost("/spestr/detail", async (HttpContext ctx) => OneSpestr(ctx, await Body(ctx)));
-        v4.MapPost("/spestr/lite/detail", async (HttpContext ctx) => OneSpestr(ctx, await Body(ctx), "Data"));
-        v4.MapPost("/spestr/export", async (HttpContext ctx) => OneSpestr(ctx, await Body(ctx)));
-        v4.MapPost("/spestr", async (HttpContext ctx) => { var key = Without(await Body(ctx), "Id", "CustomId"); return Results.Json(SpestrOf(ctx.Caller(), key).Select(d => Without(d.Value, "Data"))); });
+        v4.MapPut("/spestr", async Task<IResult> (HttpContext ctx) => Put(ctx.Caller(), "spestr", await Body(ctx)));
+        v4.MapPut("/spestr/lite", async Task<IResult> (HttpContext ctx) => Put(ctx.Caller(), "spestr", await Body(ctx), merge: true));
+        v4.MapPut("/spestr/data", async Task<IResult> (HttpContext ctx) => Put(ctx.Caller(), "spestr", await Body(ctx), merge: true));
+        v4.MapPost("/spestr/detail", async Task<IResult> (HttpContext ctx) => OneSpestr(ctx, await Body(ctx)));
+        v4.MapPost("/spestr/lite/detail", async Task<IResult> (HttpContext ctx) => OneSpestr(ctx, await Body(ctx), "Data"));
+        v4.MapPost("/spestr/export", async Task<IResult> (HttpContext ctx) => OneSpestr(ctx, await Body(ctx)));
+        v4.MapPost("/spestr", async Task<IResult> (HttpContext ctx) => { var key = Without(await Body(ctx), "Id", "CustomId"); return Results.Json(SpestrOf(ctx.Caller(), key).Select(d => Without(d.Value, "Data"))); });
         v4.MapGet("/spestr/ids/export", (HttpContext ctx) => Results.Json(DocsOf(ctx.Caller(), "spestr").Select(d => new { Id = d.Value["Id"]?.ToString(), CustomId = d.Value["CustomId"]?.ToString(), Type = (int?)d.Value["Type"] })));
-        async Task<IResult> DeleteSpestr(HttpContext ctx, JsonObject key)
+        IResult DeleteSpestr(HttpContext ctx, JsonObject key)
         {
             var a = ctx.Caller();
             lock (a)
@@ -198,8 +198,8 @@ public static class V4Endpoints
                 return Envelope(removed.Count, removed.Select(k => k["spestr/".Length..]));
             }
         }
-        v4.MapDelete("/spestr", async (HttpContext ctx) => await DeleteSpestr(ctx, await Body(ctx)));
-        v4.MapDelete("/spestr/all", async (HttpContext ctx) => await DeleteSpestr(ctx, Without(await Body(ctx), "Id", "CustomId")));
+        v4.MapDelete("/spestr", async Task<IResult> (HttpContext ctx) => DeleteSpestr(ctx, await Body(ctx)));
+        v4.MapDelete("/spestr/all", async Task<IResult> (HttpContext ctx) => DeleteSpestr(ctx, Without(await Body(ctx), "Id", "CustomId")));
 
         // Legacy settings: what the account stored with PUT, plus who is asking and in which language.
         v4.MapGet("/settings", (HttpContext ctx) =>
@@ -214,7 +214,7 @@ public static class V4Endpoints
             settings["HasSubscription"] = a.Subscription != null;
             return Results.Json(settings);
         });
-        v4.MapPut("/settings", async (HttpContext ctx) =>
+        v4.MapPut("/settings", async Task<IResult> (HttpContext ctx) =>
         {
             var body = (await Body(ctx))["Data"]?.ToString() is { Length: > 0 } data ? JsonNode.Parse(data) as JsonObject ?? new JsonObject() : new JsonObject();
             var a = ctx.Caller();
@@ -222,7 +222,7 @@ public static class V4Endpoints
                 foreach (var (k, v) in body.ToList()) a.Settings[k] = v?.DeepClone();
             return Envelope(body.Count, body.Select(kv => kv.Key));
         });
-        v4.MapPost("/licence/accept", async (HttpContext ctx) =>
+        v4.MapPost("/licence/accept", async Task<IResult> (HttpContext ctx) =>
         {
             var body = await Body(ctx);
             var a = ctx.Caller();
@@ -256,7 +256,7 @@ public static class V4Endpoints
         Account Check(string email, string hash) => email != null && store.Accounts.TryGetValue(email, out var a) && a.Password != null && a.Password == hash ? a : null;
         IResult WrongPassword() => Error(400, "The email or password is incorrect.", "Hash", "InvalidPassword");
 
-        app.MapPost("/api/v4/login", async (HttpContext ctx) =>
+        app.MapPost("/api/v4/login", async Task<IResult> (HttpContext ctx) =>
         {
             var req = await ctx.Request.ReadFromJsonAsync<JsonObject>() ?? new JsonObject();
             if (Check(req["Email"]?.ToString(), req["Hash"]?.ToString()) is not { } a) return WrongPassword();
@@ -266,12 +266,12 @@ public static class V4Endpoints
                 VersionInt = (int?)req["VersionInt"], LicenceAccepted = a.LicenceAcceptedUtc != null, HasSubscription = a.Subscription != null
             });
         });
-        app.MapPost("/api/v4/login/portal", async (HttpContext ctx) =>
+        app.MapPost("/api/v4/login/portal", async Task<IResult> (HttpContext ctx) =>
         {
             var req = await ctx.Request.ReadFromJsonAsync<JsonObject>() ?? new JsonObject();
             return Check(req["Email"]?.ToString(), req["Hash"]?.ToString()) is { } a ? Results.Json(new { a.Email, a.FullName, HasSubscription = a.Subscription != null }) : WrongPassword();
         });
-        app.MapPost("/api/v4/password/reset", async (HttpContext ctx) =>
+        app.MapPost("/api/v4/password/reset", async Task<IResult> (HttpContext ctx) =>
         {
             var email = (await ctx.Request.ReadFromJsonAsync<JsonObject>())?["Email"]?.ToString();
             if (!IsEmail(email)) return Error(400, "Enter a valid email address.", "Email", "InvalidEmail");
@@ -284,7 +284,7 @@ public static class V4Endpoints
             }
             return Results.Json(new { Email = email, ExpiresUtc = now.AddSeconds(codeLifetime).UtcDateTime });
         });
-        app.MapPost("/api/v4/password/reset/confirm", async (HttpContext ctx) =>
+        app.MapPost("/api/v4/password/reset/confirm", async Task<IResult> (HttpContext ctx) =>
         {
             var req = await ctx.Request.ReadFromJsonAsync<JsonObject>() ?? new JsonObject();
             var email = req["Email"]?.ToString();
@@ -296,7 +296,7 @@ public static class V4Endpoints
             a.Password = hash;
             return Results.Json(new { a.Email });
         });
-        v4.MapPost("/password/change", async (HttpContext ctx) =>
+        v4.MapPost("/password/change", async Task<IResult> (HttpContext ctx) =>
         {
             var req = await ctx.Request.ReadFromJsonAsync<JsonObject>() ?? new JsonObject();
             var a = ctx.Caller();
@@ -338,7 +338,7 @@ public static class V4Endpoints
             ? Results.Bytes(Invoice($"Invoice {s.Id} {DateTime.UtcNow:yyyy-MM} {ctx.Caller().Email}: {Total(s).ToString(CultureInfo.InvariantCulture)} {s.Currency}"), "application/pdf")
             : Error(404, $"No invoice {id}.", "Id", "NotFound"));
 
-        v4.MapPost("/subscription/users", async (HttpContext ctx) =>
+        v4.MapPost("/subscription/users", async Task<IResult> (HttpContext ctx) =>
         {
             var req = await Body(ctx);
             if (ctx.Caller().Subscription is not { } s) return NoSubscription();
@@ -355,7 +355,7 @@ public static class V4Endpoints
             return Envelope(1, user.Id.ToString());
         });
         SubscriptionUser UserOf(Subscription s, JsonObject req) => s.Users.FirstOrDefault(u => u.Removed == null && u.Id == ((int?)req["UserId"] ?? 0));
-        v4.MapPut("/subscription/users", async (HttpContext ctx) =>
+        v4.MapPut("/subscription/users", async Task<IResult> (HttpContext ctx) =>
         {
             var req = await Body(ctx);
             if (ctx.Caller().Subscription is not { } s) return NoSubscription();
@@ -365,7 +365,7 @@ public static class V4Endpoints
             user.Permissions = (int?)req["Permissions"] ?? user.Permissions;
             return Envelope(1, user.Id.ToString());
         });
-        v4.MapPut("/subscription/users/password", async (HttpContext ctx) =>
+        v4.MapPut("/subscription/users/password", async Task<IResult> (HttpContext ctx) =>
         {
             var req = await Body(ctx);
             if (ctx.Caller().Subscription is not { } s) return NoSubscription();
@@ -373,7 +373,7 @@ public static class V4Endpoints
             store.AddAccount(user.Email, req["Pwd"]?.ToString() ?? req["Hash"]?.ToString(), user.FullName);
             return Envelope(1, user.Id.ToString());
         });
-        v4.MapDelete("/subscription/users", async (HttpContext ctx) =>
+        v4.MapDelete("/subscription/users", async Task<IResult> (HttpContext ctx) =>
         {
             var req = await Body(ctx);
             if (ctx.Caller().Subscription is not { } s) return NoSubscription();
@@ -381,7 +381,7 @@ public static class V4Endpoints
             user.Removed = DateTimeOffset.UtcNow;
             return Envelope(1, user.Id.ToString());
         });
-        v4.MapPost("/subscription/countries", async (HttpContext ctx) =>
+        v4.MapPost("/subscription/countries", async Task<IResult> (HttpContext ctx) =>
         {
             var req = await Body(ctx);
             if (ctx.Caller().Subscription is not { } s) return NoSubscription();
@@ -390,7 +390,7 @@ public static class V4Endpoints
             s.Countries.Add(new SubscriptionCountry { Code = code, IsPcn = AccountEndpoints.PcnCountries.Contains(code), Added = DateTimeOffset.UtcNow });
             return Envelope(1, Code3(code));
         });
-        v4.MapDelete("/subscription/countries", async (HttpContext ctx) =>
+        v4.MapDelete("/subscription/countries", async Task<IResult> (HttpContext ctx) =>
         {
             var req = await Body(ctx);
             if (ctx.Caller().Subscription is not { } s) return NoSubscription();
@@ -399,7 +399,7 @@ public static class V4Endpoints
             country.Removed = DateTimeOffset.TryParse(req["RemoveDate"]?.ToString(), CultureInfo.InvariantCulture, out var d) && d.Year > 1 ? d : DateTimeOffset.UtcNow;
             return Envelope(1, Code3(code));
         });
-        v4.MapDelete("/subscription", async (HttpContext ctx) =>
+        v4.MapDelete("/subscription", async Task<IResult> (HttpContext ctx) =>
         {
             var req = await Body(ctx);
             if (ctx.Caller().Subscription is not { } s) return NoSubscription();
