@@ -56,7 +56,7 @@ Show("system", await host.CallAsync<ISystemApi, IApiResponse<ApiVersionResponse>
     r => $"API {r.Version} ({r.Environment}), up {r.Uptime}");
 ShowStatus("webhooks", await host.CallAsync<IWebhooksApi, IApiResponse>(a => a.SendGridWebhookAsync()));
 
-// v4: in each area something of the example's own is stored and read back (licence, login, password: the area's one call).
+// v4: in each area something of the example's own is stored and read back (licence, login and password: one call each).
 Guid company = Guid.NewGuid(), param = Guid.NewGuid(), file = Guid.NewGuid(), phrase = Guid.NewGuid(), imported = Guid.NewGuid(),
     sheet = Guid.NewGuid(), spestr = Guid.NewGuid(), substance = Guid.NewGuid();
 await V4<ICompaniesApi>("companies", a => a.UpsertCompanyAsync(new UpsertCompanyRequest { Id = company, Data = """{"CompanyName":"Example Chemicals s.r.o.","Country":"CZ"}""" }),

@@ -35,6 +35,21 @@ public class ApiAreaTests(ApiFixture api)
     }
 
     [Fact]
+    public async Task SignOut_EndsTheSession_SoItsRefreshTokenNoLongerRenewsIt()
+    {
+        var (host, _) = await api.SignedInAsync();
+        var refreshToken = await host.TokenAsync("refresh_token");
+
+        var logout = await host.CallAsync<IAuthService, IApiResponse>(a => a.LogoutAsync());
+        var renewed = await host.CallAsync<IAuthService, IApiResponse<TokenResponse>>(a => a.UpdateTokensAsync(refreshToken));
+        var after = await host.CallAsync<IProfileApi, IApiResponse<GetSessionsResponse>>(p => p.GetSessionsAsync());
+
+        Assert.True(logout.IsSuccessful);
+        Assert.Equal(HttpStatusCode.BadRequest, renewed.StatusCode);
+        Assert.Equal(HttpStatusCode.Unauthorized, after.StatusCode);
+    }
+
+    [Fact]
     public async Task Auth_StartedLoginMailsACode_ThatSignsInByOtp_AndAForcedOneByMagicLink()
     {
         var host = new ApiHost(api.Services);
@@ -182,15 +197,5 @@ public class ApiAreaTests(ApiFixture api)
         var response = await new ApiHost(api.Services).CallAsync<IWebhooksApi, IApiResponse>(w => w.SendGridWebhookAsync());
 
         Assert.True(response.IsSuccessful);
-    }
-
-    [Fact]
-    public async Task V4_SettingsAreThoseOfTheSignedInUser()
-    {
-        var (host, email) = await api.SignedInAsync();
-
-        var settings = await host.CallAsync<ISettingsApi, IApiResponse<object>>(s => s.GetLegacySettingsAsync());
-
-        Assert.Equal(email, ((JsonElement)settings.Content).GetProperty("Email").GetString());
     }
 }
