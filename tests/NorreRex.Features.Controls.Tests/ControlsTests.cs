@@ -240,6 +240,9 @@ public class ToolBarHelperTests
         var check = toolBar.AddCheck("Compact", null, true, () => runs++, BeginGroup: true);
         toolBar.AddStaticText("Left", null);
         toolBar.AddStaticTextWithSeparatorBefore("Credits", null);
+        var dock = Draw.Descendants(host).OfType<BarDockControl>().Single();
+        var line = host.Controls.OfType<SeparatorControl>().Single();
+        Assert.Equal((0, dock.Bottom, 1), (dock.Top, line.Top, line.Height));
 
         Strip(host).Items.OfType<ToolStripButton>().Single(b => b.Text == "Compact").PerformClick();
 
@@ -332,7 +335,9 @@ public class DpiTests
     {
         try
         {
+            Assert.Equal(new Size(32, 32), DPI.ImageSize32);
             DPI.SetDPI(144);
+            Assert.Equal(new Size(48, 48), DPI.ImageSize32);
             Assert.Equal(15, DPI.GetPixelSize(10));
             Assert.Equal(24, DPI.Size16);
             Assert.Equal(new Size(24, 24), DPI.ImageSize16);

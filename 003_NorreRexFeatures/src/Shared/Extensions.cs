@@ -198,7 +198,7 @@ public static class Extensions
 
         string clearString = Encoding.UTF8.GetString(clearBytes);
 
-        if (!salt) return clearString;
+        if (!salt) return clearString.Replace("\0", "");
         if (clearString.Length >= 32) return clearString.Substring(32).Replace("\0", "");
         return "";
     }

@@ -155,7 +155,7 @@ namespace NorreRex.Features.AutoUpdate.Shared
 
             if (!string.IsNullOrWhiteSpace(fullPath))
             {
-                mutex = new Mutex(initiallyOwned: true, string.Format(@"Global\BRILETOR_Update{0}", fullPath.GetMD5Hash()));
+                mutex = new Mutex(initiallyOwned: false, string.Format(@"Global\BRILETOR_Update{0}", fullPath.GetMD5Hash()));
                 mutexAcquired = mutex.WaitOne(0, false);
             }
 

@@ -52,6 +52,7 @@ using Padding = DevExpress.XtraLayout.Utils.Padding;
                 Size16 = (int)(16 * _DPI / _default_dpi);
                 Size32 = 2 * Size16;
                 _imageSize16 = new System.Drawing.Size(Size16, Size16);
+                _imageSize32 = new System.Drawing.Size(Size32, Size32);
             }
             get => _DPI;
         }

@@ -70,6 +70,7 @@ namespace NorreRex.Entity
             set
             {
 				cred = value;
+				apiToken = null; expiration = DateTime.MinValue;
 				if(!decryptCred())
                 {
 					S2S_LegalEntityUUID = null;
@@ -141,6 +142,7 @@ namespace NorreRex.Entity
         {
 			string s = string.Join(DELIMITERCHAR, new string[] { S2S_User ?? NULLCHAR, S2S_ApiKey ?? NULLCHAR, S2S_LegalEntityUUID ?? NULLCHAR });
 			cred = Shared.Extensions.Encrypt(s, true, _key);
+			apiToken = null; expiration = DateTime.MinValue;
 			return !string.IsNullOrEmpty(cred);
 		}
 	}
