@@ -2,6 +2,7 @@ using System.Globalization;
 using System.Text.Json.Nodes;
 using NorreRex.Components.AI;
 using NorreRex.Components.AI.DTOs;
+using NorreRex.Components.AI.Enums;
 using NorreRex.Components.AI.Models;
 
 namespace NorreRex.Components.AI.Tests;
@@ -125,5 +126,25 @@ public class CreditPresentationTests
         Assert.Equal("0.004", tiny.BalanceNumber(CultureInfo.InvariantCulture));
         Assert.False(CreditPresentation.From(Snapshot(20m, 20m)).HasLowBalance);
         Assert.Equal(1m, CreditPresentation.From(Snapshot(500m, 500m)).Fill);
+    }
+}
+
+public class DataShapeTests
+{
+    [Fact]
+    public void Water_hazard_classes_give_their_german_codes()
+    {
+        Assert.Equal(new[] { "", "nwg", "WGK 1", "WGK 2", "WGK 3", "awg" },
+            Enum.GetValues(typeof(WaterHazardClass)).Cast<WaterHazardClass>().Select(c => c.ToCode()));
+    }
+
+    [Fact]
+    public void Acute_toxicity_row_is_a_substance_when_it_names_one_other_than_the_product()
+    {
+        Assert.True(new ParsedSec11AcuteTox { SubstanceCAS = "64-17-5", SubstanceName = "Cleaner X" }.IsSubstance("Cleaner X"));
+        Assert.True(new ParsedSec11AcuteTox { SubstanceEC = "200-578-6" }.IsSubstance("Cleaner X"));
+        Assert.True(new ParsedSec11AcuteTox { SubstanceName = "ethanol" }.IsSubstance("Cleaner X"));
+        Assert.False(new ParsedSec11AcuteTox { SubstanceName = "Cleaner X" }.IsSubstance("Cleaner X"));
+        Assert.False(new ParsedSec11AcuteTox().IsSubstance("Cleaner X"));
     }
 }

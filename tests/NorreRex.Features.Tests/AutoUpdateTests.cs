@@ -68,6 +68,8 @@ public class AutoUpdateTests
         }
 
         Assert.False(OtherThread(dir));
+        first.Dispose();
+        Assert.True(OtherThread(dir));
         Assert.True(OtherThread(otherDir));
     }
 
