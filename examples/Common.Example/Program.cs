@@ -30,11 +30,10 @@ CmsState draft = new()
         Pub(14, "en", "Labels"), Pub(200, "en", "Release notes – 2026"), Pub(1, "cs", "Dokumentace"), Pub(10, "cs", "Vítejte"), Pub(11, "cs", "Bezpečnostní listy"), Pub(12, "cs", "Import z PDF")],
     ReservedPaths = ["/api/*", "/login"],
 };
-CmsNode[] czech = [.. nodes.Select(n => n with { Name = draft.Publications.FirstOrDefault(p => p.MasterId == n.Id && p.Lang == "cs")?.Title ?? n.Name })];
-Console.WriteLine($"  Build(12, en) = {CmsPath.Build(12, nodes, "en")}, Public = {CmsPath.Public(CmsPath.Build(12, czech, "cs"), "cs")} (cs), Encode = {CmsPath.Encode("/cs/bezpečnostní-listy")}");
+CmsState v1 = CmsRoutes.Recalculate(new CmsState(), draft, "publish") with { Revision = 1 };
+Console.WriteLine($"  Build(12, en) = {CmsPath.Build(12, nodes, "en")}, Public = {CmsPath.Public(v1.Publications.Single(p => p is { MasterId: 12, Lang: "cs" }).Url, "cs")} (cs), Encode = {CmsPath.Encode("/cs/bezpečnostní-listy")}");
 
 Console.WriteLine("== Routes after the first publish");
-CmsState v1 = CmsRoutes.Recalculate(new CmsState(), draft, "publish") with { Revision = 1 };
 PrintRoutes(v1);
 
 Console.WriteLine("== Allowed move: page 12 from 'Safety data sheets' to the landing page 'Welcome'");

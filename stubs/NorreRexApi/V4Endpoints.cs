@@ -16,14 +16,17 @@ public static class V4Endpoints
 {
     static readonly string[] Areas = { "companies", "control-params", "files", "phrases", "substances" };
 
+    static IResult Envelope(int affected, IEnumerable<string> ids) =>
+        Results.Json(new { Success = true, Affected = affected, Ids = ids.ToArray(), ServerTimeUtc = DateTimeOffset.UtcNow });
+    static IResult Envelope(int affected, params string[] ids) => Envelope(affected, (IEnumerable<string>)ids);
+    // The request's JSON object; an empty body is an empty object.
+    static async Task<JsonObject> Body(HttpContext ctx) =>
+        ctx.Request.ContentLength is null or 0 && !ctx.Request.Headers.ContainsKey("Transfer-Encoding") ? new JsonObject()
+            : (await JsonNode.ParseAsync(ctx.Request.Body)) as JsonObject ?? new JsonObject();
+
     public static void Map(WebApplication app, Store store)
     {
         var v4 = app.MapGroup("/api/v4").RequireBearer(store);
-        static IResult Envelope(int affected, IEnumerable<string> ids) =>
-            Results.Json(new { Success = true, Affected = affected, Ids = ids.ToArray(), ServerTimeUtc = DateTimeOffset.UtcNow });
-        static async Task<JsonObject> Body(HttpContext ctx) =>
-            ctx.Request.ContentLength is null or 0 && !ctx.Request.Headers.ContainsKey("Transfer-Encoding") ? new JsonObject()
-                : (await JsonNode.ParseAsync(ctx.Request.Body)) as JsonObject ?? new JsonObject();
         static string KeyOf(JsonObject doc) => new[] { "Id", "CompanyId", "Code", "Name" }.Select(k => doc[k]?.ToString()).FirstOrDefault(v => !string.IsNullOrEmpty(v));
         static IEnumerable<string> IdsOf(JsonObject body) => body["Ids"] is JsonArray ids ? ids.Select(i => i?.ToString()) : body["Id"] is { } id ? new[] { id.ToString() } : Enumerable.Empty<string>();
         static JsonObject Without(JsonObject doc, params string[] keys)
@@ -42,9 +45,10 @@ public static class V4Endpoints
                 var key = KeyOf(doc);
                 if (key == null)
                 {
-                    key = (DocsOf(a, area).Count() + 1).ToString();
-                    while (a.Documents.ContainsKey($"{area}/{key}")) key = (int.Parse(key) + 1).ToString();
-                    doc["Id"] = int.Parse(key);
+                    var next = DocsOf(a, area).Count() + 1;
+                    while (a.Documents.ContainsKey($"{area}/{next}")) next++;
+                    doc["Id"] = next;
+                    key = next.ToString();
                 }
                 if (merge && a.Documents.TryGetValue($"{area}/{key}", out var old))
                 {
@@ -62,15 +66,17 @@ public static class V4Endpoints
         foreach (var area in Areas)
         {
             IEnumerable<KeyValuePair<string, JsonObject>> Docs(Account a) => DocsOf(a, area);
+            // The area's documents with the body's Ids (none: all).
+            async Task<IResult> Listed(HttpContext ctx)
+            {
+                var ids = IdsOf(await Body(ctx)).ToHashSet();
+                return Results.Json(Docs(ctx.Caller()).Where(d => ids.Count == 0 || ids.Contains(d.Key[(area.Length + 1)..])).Select(d => d.Value));
+            }
 
             v4.MapPut("/" + area, async Task<IResult> (HttpContext ctx) => Put(ctx.Caller(), area, await Body(ctx)));
             // The client lists files and substances by POST .../list {Ids} (none: all), the other areas by GET.
             if (area is "files" or "substances")
-                v4.MapPost("/" + area + "/list", async Task<IResult> (HttpContext ctx) =>
-                {
-                    var ids = IdsOf(await Body(ctx)).ToHashSet();
-                    return Results.Json(Docs(ctx.Caller()).Where(d => ids.Count == 0 || ids.Contains(d.Key[(area.Length + 1)..])).Select(d => d.Value));
-                });
+                v4.MapPost("/" + area + "/list", Task<IResult> (HttpContext ctx) => Listed(ctx));
             else
                 v4.MapGet("/" + area, (HttpContext ctx) => Results.Json(Docs(ctx.Caller()).Select(d => d.Value)));
             v4.MapDelete("/" + area, async Task<IResult> (HttpContext ctx) =>
@@ -84,11 +90,7 @@ public static class V4Endpoints
                 }
             });
             v4.MapPost("/" + area + "/detail", async Task<IResult> (HttpContext ctx) => Find(ctx, area, IdsOf(await Body(ctx)).FirstOrDefault(), doc => Results.Json(doc)));
-            v4.MapPost("/" + area + "/export", async Task<IResult> (HttpContext ctx) =>
-            {
-                var ids = IdsOf(await Body(ctx)).ToHashSet();
-                return Results.Json(Docs(ctx.Caller()).Where(d => ids.Count == 0 || ids.Contains(d.Key[(area.Length + 1)..])).Select(d => d.Value));
-            });
+            v4.MapPost("/" + area + "/export", Task<IResult> (HttpContext ctx) => Listed(ctx));
         }
 
         // --- files: ids, existence, copies, content, and the exposure scenarios a file's Data holds ---
@@ -258,7 +260,7 @@ public static class V4Endpoints
 
         app.MapPost("/api/v4/login", async Task<IResult> (HttpContext ctx) =>
         {
-            var req = await ctx.Request.ReadFromJsonAsync<JsonObject>() ?? new JsonObject();
+            var req = await Body(ctx);
             if (Check(req["Email"]?.ToString(), req["Hash"]?.ToString()) is not { } a) return WrongPassword();
             return Results.Json(new
             {
@@ -268,12 +270,12 @@ public static class V4Endpoints
         });
         app.MapPost("/api/v4/login/portal", async Task<IResult> (HttpContext ctx) =>
         {
-            var req = await ctx.Request.ReadFromJsonAsync<JsonObject>() ?? new JsonObject();
+            var req = await Body(ctx);
             return Check(req["Email"]?.ToString(), req["Hash"]?.ToString()) is { } a ? Results.Json(new { a.Email, a.FullName, HasSubscription = a.Subscription != null }) : WrongPassword();
         });
         app.MapPost("/api/v4/password/reset", async Task<IResult> (HttpContext ctx) =>
         {
-            var email = (await ctx.Request.ReadFromJsonAsync<JsonObject>())?["Email"]?.ToString();
+            var email = (await Body(ctx))["Email"]?.ToString();
             if (!IsEmail(email)) return Error(400, "Enter a valid email address.", "Email", "InvalidEmail");
             var now = DateTimeOffset.UtcNow;
             if (store.Accounts.ContainsKey(email))   // unknown addresses get the same answer
@@ -286,7 +288,7 @@ public static class V4Endpoints
         });
         app.MapPost("/api/v4/password/reset/confirm", async Task<IResult> (HttpContext ctx) =>
         {
-            var req = await ctx.Request.ReadFromJsonAsync<JsonObject>() ?? new JsonObject();
+            var req = await Body(ctx);
             var email = req["Email"]?.ToString();
             if (email == null || !store.Codes.TryGetValue(email, out var code) || code.Value != req["Code"]?.ToString() || code.ExpiresAt <= DateTimeOffset.UtcNow
                 || !store.Accounts.TryGetValue(email, out var a))
@@ -298,7 +300,7 @@ public static class V4Endpoints
         });
         v4.MapPost("/password/change", async Task<IResult> (HttpContext ctx) =>
         {
-            var req = await ctx.Request.ReadFromJsonAsync<JsonObject>() ?? new JsonObject();
+            var req = await Body(ctx);
             var a = ctx.Caller();
             if (a.Password != null && a.Password != req["Hash"]?.ToString()) return WrongPassword();
             if (req["NewHash"]?.ToString() is not { Length: > 0 } hash) return Error(400, "Enter the new password.", "NewHash", "Required");
@@ -311,11 +313,9 @@ public static class V4Endpoints
     static void MapSubscription(WebApplication app, RouteGroupBuilder v4, Store store)
     {
         var config = app.Configuration;
-        static IResult Envelope(int affected, params string[] ids) => Results.Json(new { Success = true, Affected = affected, Ids = ids, ServerTimeUtc = DateTimeOffset.UtcNow });
         static IResult NoSubscription() => Error(404, "There is no active subscription.", "Subscription", "NoSubscription");
         static string Code3(string code2) => new RegionInfo(code2).ThreeLetterISORegionName;
         static string Code2(string code3) => AccountEndpoints.PcnCountries.Concat(AccountEndpoints.OtherCountries).FirstOrDefault(c => Code3(c) == code3?.Trim().ToUpperInvariant());
-        static async Task<JsonObject> Body(HttpContext ctx) => await ctx.Request.ReadFromJsonAsync<JsonObject>() ?? new JsonObject();
         decimal Total(Subscription s) => AccountEndpoints.UnitPrice(config, s, "Subscription") + AccountEndpoints.UnitPrice(config, s, "User") * s.Users.Count(u => u.Removed == null)
                                          + AccountEndpoints.UnitPrice(config, s, "Country") * s.Countries.Count(c => c.Removed == null);
 
