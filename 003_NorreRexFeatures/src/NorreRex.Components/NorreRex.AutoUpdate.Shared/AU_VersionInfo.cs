@@ -106,7 +106,7 @@ namespace NorreRex.Features.AutoUpdate.Shared
                 };
             }
 
-            if (empty_suffix & checkFiles & result != null)
+            if (empty_suffix & checkFiles & result?.Info != null)
             {
                 if (!result.Valid || result.Info.Files == null)
                 {
