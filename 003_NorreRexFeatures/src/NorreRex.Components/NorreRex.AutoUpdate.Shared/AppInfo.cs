@@ -20,6 +20,7 @@ namespace NorreRex.Features.AutoUpdate.Shared
         private static string _appName;
         private static string _appNameFull;
         private static string _appVersion;
+        private static string _appVersionSource;
         private static int _appVersionInt;
         private static string _architecture;
         private static bool _autoupdateOn;
@@ -188,6 +189,7 @@ namespace NorreRex.Features.AutoUpdate.Shared
             AppInstanceId = $"{Environment.MachineName}:{ProcessId}";
 
             _appVersion = GetStringUntilFirstPlus(productVersion);
+            _appVersionSource = _appVersion;
         }
 
         /// <summary>Sets the Version/info.xml file</summary>
@@ -339,11 +341,11 @@ namespace NorreRex.Features.AutoUpdate.Shared
                 _serviceName = SERVICE_NAME + _appName;
                 _launcherName = LAUNCHER_NAME + _appExeName;
 
-                _appVersion ??= string.Empty;
+                _appVersion = _appVersionSource ?? string.Empty;
 
-                if (string.IsNullOrEmpty(_appVersion) == false && _appVersion.LastIndexOf(".0") > 0)
+                if (string.IsNullOrEmpty(_appVersion) == false && _appVersion.Length > 2 && _appVersion.EndsWith(".0", StringComparison.Ordinal))
                 {
-                    _appVersion = _appVersion.Substring(0, _appVersion.LastIndexOf(".0"));
+                    _appVersion = _appVersion.Substring(0, _appVersion.Length - 2);
                 }
 
                 _appNameFull = _appName + " " + _appVersion;
