@@ -143,7 +143,7 @@ public class ZStandard
         {
             InternalFile.Substance => $@"{SourceDataPath}\SBLCore0{konec}.dat",
             InternalFile.Cp => $@"{SourceDataPath}\SBLCore200.dat",
-            InternalFile.SubstanceList => $@"{SourceDataPath}\SBLCore4{languages.IndexOf(language).ToString().PadLeft(2, '0')}.dat",
+            InternalFile.SubstanceList => $@"{SourceDataPath}\SBLCore4{(languages.Contains(language) ? languages.IndexOf(language) : languages.IndexOf("en")).ToString().PadLeft(2, '0')}.dat",
             InternalFile.SQLScript => $@"{SourceDataPath}\SBLCore609.dat",
             InternalFile.SQLScriptUpgrade1132Start => $@"{SourceDataPath}\SBLCore612.dat",
             InternalFile.SQLScriptUpgrade1132End => $@"{SourceDataPath}\SBLCore613.dat",
