@@ -3,7 +3,7 @@ namespace NorreRex.API.Client.Models;
 /// <summary>
 /// Session model.
 /// </summary>
-public sealed class SessionModel()
+public sealed partial class SessionModel()
 {
 	/// <summary>
 	/// Gets or sets the session name.
