@@ -24,6 +24,8 @@ namespace NorreRex.Entity
         {
             if(AddAll)
                 Pouziti = "0,1,2";
+            else
+                Pouziti = "0";
         }
 
         [DefaultValue("0")]
