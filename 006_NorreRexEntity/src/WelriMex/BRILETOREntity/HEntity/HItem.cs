@@ -2306,12 +2306,12 @@ namespace NorreRex.Entity
                 {
                     var organs =
                         string.Join(", ",
-                            Organs.Select(p => _organyENG[p])
+                            Organs.Select(p => Loc._ByKey($"hOrgan{p}", new CultureInfo("en-US")).ToLowerInvariant())
                                 .OrderBy(p => p));
 
                     var exps =
                         string.Join(", ",
-                            ExposureRoutes.Select(p => _expoziceENG[p])
+                            ExposureRoutes.Select(p => Loc._ByKey($"hExposure{p}", new CultureInfo("en-US")).ToLowerInvariant())
                                 .OrderBy(p => p[0]));
 
                     var s = TextOznaceniSeSipkamiUni;
