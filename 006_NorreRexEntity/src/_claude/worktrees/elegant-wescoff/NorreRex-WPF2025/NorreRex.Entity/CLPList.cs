@@ -37,7 +37,7 @@ namespace NorreRex.Entity
         {
             if (ContainsKategorie(H.KategorieRozsirena, H.Asterisks))
             {
-                var c = FindByKategorie(H.KategorieRozsirena);
+                var c = clp.FirstOrDefault(item => item.Kategorie == H.KategorieRozsirena && item.Hvezdicky == H.Asterisks);
                 c.Poradi = (int)H.No;
                 c.Hvety += " + " + H.TextOznaceni;
                 c.TextVet += " + " + H.Veta;
