@@ -86,7 +86,7 @@ namespace NorreRex.Entity
 
 					if (item.Substances().Any())
 					{
-						t.Append(string.Join(": ", item.Substances()));
+						t.Append("[" + string.Join(", ", item.Substances()) + "]");
 					}
 				}
 				return t.ToString();
