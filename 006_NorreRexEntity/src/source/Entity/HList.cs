@@ -1180,7 +1180,7 @@ namespace NorreRex.Entity
           Add(HOznaceni.EUH440);
         if (str.Contains("EUH441"))
           Add(HOznaceni.EUH441);
-        if (str.Contains("EUH450   Vyvolává   dlouhodobé    nepříznivé    účinky    ve    vodním prostředí."))
+        if (str.Contains("EUH450"))
           Add(HOznaceni.EUH450);
         if (str.Contains("EUH451"))
           Add(HOznaceni.EUH451);
@@ -1268,7 +1268,7 @@ namespace NorreRex.Entity
         }
         if (str.Contains("H241"))
         {
-          if (str.Contains("OP A"))
+          if (str.Contains("OP B"))
             Add(HOznaceni.H241OPB);
           else
             Add(HOznaceni.H241SRB);
@@ -1276,7 +1276,7 @@ namespace NorreRex.Entity
         if (str.Contains("H242"))
         {
           bool found = false;
-          if (str.Contains("OP A"))
+          if (str.Contains("OP "))
           {
             if (str.Contains("OP CD"))
             {
@@ -1619,7 +1619,7 @@ namespace NorreRex.Entity
         {
           bool found = false;
           HOznaceni oznaceni1 = HOznaceni.H360R1A;
-          if (str.Contains("FD"))
+          if (str.Contains("FD") && !str.Contains("FDL"))
           {
             found = true;
             oznaceni1 = str.Contains("A1") ? HOznaceni.H360FDR1A : HOznaceni.H360FDR1B;
