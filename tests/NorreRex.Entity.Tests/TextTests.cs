@@ -87,6 +87,7 @@ public class TextTests
         var imported = new EUHList();
         imported.ImportFromText("Contains linalool, limonene", En);      // plain text: EUH208 via the "v2" wording
         Assert.Equal(["linalool", "limonene"], imported.FindByOznaceni(EUHOznaceni.EUH208).Substances());
+        Assert.Equal("EUH208[linalool, limonene]", imported.TextEUHVetVcetneLatek);
 
         var list = new EUHList();
         list.Add(EUHOznaceni.EUH066);
@@ -137,6 +138,7 @@ public class TextTests
         Assert.Equal(["játra", "jater"], new[] { new OrganItem(HOrgany.Liver, Cs).Nazev, new OrganItem(HOrgany.Liver, Cs).NazevSklonovany });
         Assert.Equal(["Skin contact", "při styku s kůží"], new[] { new ExposureRouteItem(HExposure.Skin, En).Nazev, new ExposureRouteItem(HExposure.Skin, Cs).NazevSklonovany });
 
+        Assert.Equal("H372 (STOT 1\u2060\u200E)(liver, organs)", new HItem(HOznaceni.H372, [HOrgany.Liver, HOrgany.Organ], En).TextOznaceniSeSipkamiAOrganyEnEnum);
         var h = new HItem(HOznaceni.H373, En);
         h.AddOrganyRangeStr("liver; kidneys");
         h.AddCestyExpoziceRangeStr("(inhalation)");
@@ -148,6 +150,7 @@ public class TextTests
     public void Uses_text_names_each_use()
     {
         Assert.Equal("consumer use,industrial use", new Uses("0,2").GetPouzitiText(En));
+        Assert.Equal("consumer use", new Uses(false).GetPouzitiText(En));
     }
 
     [Fact]

@@ -31,6 +31,7 @@ public class DataFilesTests
         Assert.Equal(Dat, Path.GetDirectoryName(ZStandard.GetFileName(InternalFile.Countries)));
         Assert.Equal("SBLCore012.dat", Name(InternalFile.Substance, "12"));
         Assert.Equal("SBLCore402.dat", Name(InternalFile.SubstanceList, language: "en-US"));
+        Assert.Equal("SBLCore402.dat", Name(InternalFile.SubstanceList));
         Assert.Equal("SBLCore703.dat", Name(InternalFile.ADR, language: "de"));
         Assert.Equal("SBLCore702.dat", Name(InternalFile.ADR, language: "is"));
         Assert.Equal("SBLCore830.dat", Name(InternalFile.Info, language: "is"));
