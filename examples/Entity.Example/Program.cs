@@ -55,5 +55,5 @@ PPhraseMapper.Apply(mapped, [
     new PPhraseInput { Code = "P280", Qualifier = "Protective gloves" }]);  // duplicate
 Console.WriteLine("P mapped:          " + string.Join(", ", mapped.Select(x => x.TextOznaceniId + (string.IsNullOrEmpty(x.add) ? "" : $" <{x.add}>"))));
 
-// Texts of the same mixture (issue 5: CLP statements render their texts)
+// Texts of the same mixture: its CLP statements rendered as label texts
 TextPart.Print(label, euh, p);
