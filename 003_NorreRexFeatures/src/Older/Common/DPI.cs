@@ -95,7 +95,7 @@ using Padding = DevExpress.XtraLayout.Utils.Padding;
             SetStandardButton(layCancel);
         }
 
-        public static int GetPixelSize(int Size) => (int)Math.Round(Size * _DPI / (float)_default_dpi);
+        public static int GetPixelSize(int Size) => (int)Math.Round(Size * _DPI / _default_dpi);
 
         public static void SetDPI(int dpi)
         {

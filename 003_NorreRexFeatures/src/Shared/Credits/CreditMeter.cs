@@ -169,8 +169,8 @@ public sealed class CreditBalanceView : XtraUserControl {
         System.Windows.Forms.TextFormatFlags.NoPadding | System.Windows.Forms.TextFormatFlags.SingleLine).Height / 2f - descent;
     }
     if (!ProfileDisplay || _renewal is null || _balance is null) return;
-    var offset = (int)Math.Round((double)(BaselineFromCenter(_balance.Appearance.Font)
-      - BaselineFromCenter(_renewal.Appearance.Font)));
+    var offset = (int)Math.Round(BaselineFromCenter(_balance.Appearance.Font)
+      - BaselineFromCenter(_renewal.Appearance.Font));
     _renewal.Padding = new System.Windows.Forms.Padding(0, Math.Max(0, offset * 2), 0, Math.Max(0, -offset * 2));
   }
 }

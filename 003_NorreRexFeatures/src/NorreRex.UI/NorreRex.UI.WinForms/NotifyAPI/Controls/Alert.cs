@@ -180,7 +180,7 @@ namespace NorreRex.UI.Controls
                 {
                     using (SolidBrush solidBrush = new SolidBrush(this.Parent?.BackColor ?? Barvy.Instance.Background0))
                     {
-                        e.Cache.FillRectangle((Brush)solidBrush, e.ClipRectangle);
+                        e.Cache.FillRectangle(solidBrush, e.ClipRectangle);
                     }
                     e.ClipRectangle.ZaoblenyRamecek(e.Cache, this.Color, this.FrameColor);
                     if (this._alertIcon != null)
