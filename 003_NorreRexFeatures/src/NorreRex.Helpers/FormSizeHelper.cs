@@ -93,8 +93,7 @@ namespace NorreRex.Helpers
 
 		public static void SetSize(Form form, Size ParentSize, float Koeficient)
 		{
-			Size s = new Size((int)(ParentSize.Width * Koeficient), (int)(ParentSize.Height * Koeficient));
-			SetSize(form, s);
+			SetSize(form, new Size((int)(ParentSize.Width * Koeficient), (int)(ParentSize.Height * Koeficient)));
 
 		}
 

@@ -133,7 +133,7 @@ public static class Extensions
 
     public static string ToStringCulture(this UFIValidation val)
     {
-        string xxxx = val switch
+        return val switch
         {
             UFIValidation.OK => Loc.OK,
             UFIValidation.VAL001 => Loc.UFIInvalid16,
@@ -143,8 +143,6 @@ public static class Extensions
             UFIValidation.VAL005 => Loc.UFIInvalid005,
             _ => ""
         };
-
-        return xxxx;
     }
 
     internal static byte[] Crypt(byte[] input, bool encrypt, byte[] key)

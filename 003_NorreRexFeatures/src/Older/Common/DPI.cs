@@ -66,8 +66,7 @@ using Padding = DevExpress.XtraLayout.Utils.Padding;
                 _ => 300
             };
             // velikost - 1 normální, 2 oklepaník
-            System.Drawing.Size size = new System.Drawing.Size(GetPixelSize(width), GetPixelSize(35));
-            return size;
+            return new System.Drawing.Size(GetPixelSize(width), GetPixelSize(35));
         }
 
         public static int GetGridHeight(int pocetRadku, LayoutControlItem layoutItem, GridView gv, DevExpress.XtraGrid.GridControl grid, bool filterRow, int extraSpace = 0)
