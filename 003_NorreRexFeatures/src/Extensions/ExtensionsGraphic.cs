@@ -62,13 +62,13 @@ public static class ExtensionsGraphic
 
             path.CloseFigure();
 
-            using (var cetka = new SolidBrush(Barvy.Instance.Background200))
+            using (var brush = new SolidBrush(Barvy.Instance.Background200))
             {
-                cache.FillPath(cetka, path);
+                cache.FillPath(brush, path);
             }
-            using (var _cetka = new Pen(Barvy.Instance.Line25, 1))
+            using (var pen = new Pen(Barvy.Instance.Line25, 1))
             {
-                cache.DrawPath(_cetka, path);
+                cache.DrawPath(pen, path);
             }
         }
     }

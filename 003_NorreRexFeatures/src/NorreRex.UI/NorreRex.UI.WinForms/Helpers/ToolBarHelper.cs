@@ -12,7 +12,7 @@ namespace NorreRex.UI.Helpers
     {
         private Bar bar1;
         private BarManager barManager1;
-        private SeparatorControl s1;
+        private SeparatorControl separator;
 
         /// <summary> Vraci/Nastavuje, zda je toolbar viditelny </summary>
         public bool Visible {
@@ -22,7 +22,7 @@ namespace NorreRex.UI.Helpers
             set {
                 if (bar1.Visible != value) {
                     bar1.Visible = value;
-                    if (s1 != null) s1.Visible = value;
+                    if (separator != null) separator.Visible = value;
                 }
             }
         }
@@ -113,15 +113,15 @@ namespace NorreRex.UI.Helpers
 
             if (addSeparator) {
                 // oddelovac (none border)
-                s1 = new SeparatorControl();
-                s1.Dock = System.Windows.Forms.DockStyle.Top;
-                s1.Margin = new System.Windows.Forms.Padding(0);
-                s1.Padding = new System.Windows.Forms.Padding(0);
-                s1.MinimumSize = new Size(0, 1);
-                s1.MaximumSize = new Size(0, 1);
-                s1.LineThickness = 1;
-                s1.LineAlignment = DevExpress.XtraEditors.Alignment.Far;
-                uc.Controls.Add(s1);
+                separator = new SeparatorControl();
+                separator.Dock = System.Windows.Forms.DockStyle.Top;
+                separator.Margin = new System.Windows.Forms.Padding(0);
+                separator.Padding = new System.Windows.Forms.Padding(0);
+                separator.MinimumSize = new Size(0, 1);
+                separator.MaximumSize = new Size(0, 1);
+                separator.LineThickness = 1;
+                separator.LineAlignment = DevExpress.XtraEditors.Alignment.Far;
+                uc.Controls.Add(separator);
             }
 
 

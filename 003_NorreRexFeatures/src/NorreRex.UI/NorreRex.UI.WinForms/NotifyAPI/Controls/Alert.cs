@@ -63,15 +63,15 @@ namespace NorreRex.UI.Controls
             set
             {
                 this._AlertColor = value;
-                var celollavaOdstiny = Barvy.Instance.GetAlertPalette(value);
-                this.Color = celollavaOdstiny.Background;
-                this.FrameColor = celollavaOdstiny.Border;
+                var palette = Barvy.Instance.GetAlertPalette(value);
+                this.Color = palette.Background;
+                this.FrameColor = palette.Border;
 
-                this.lblNote.Appearance.ForeColor = celollavaOdstiny.Foreground;
+                this.lblNote.Appearance.ForeColor = palette.Foreground;
                 this.lblNote.Appearance.Options.UseForeColor = true;
 
 
-                this.link1.Appearance.ForeColor = celollavaOdstiny.Foreground;
+                this.link1.Appearance.ForeColor = palette.Foreground;
                 this.link1.Appearance.Options.UseForeColor = true;
 
                 this.link1.BackColor = this.Color;
