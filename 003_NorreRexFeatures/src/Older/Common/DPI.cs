@@ -14,7 +14,7 @@ using Padding = DevExpress.XtraLayout.Utils.Padding;
 
         public static float DPIMultipex => _DPI / _default_dpi;
         public static int FrameWidth => (int)Math.Round(0.99f * _DPI / _default_dpi); //0.99f pro to, aby to nebylo vždy o pixel silnější
-        internal static float _DPI = 96;
+        internal static float _DPI = _default_dpi;
         private const float _default_dpi = 96;
 
         private static System.Drawing.Size _imageSize16;
