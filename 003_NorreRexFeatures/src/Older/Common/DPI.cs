@@ -14,7 +14,7 @@ using Padding = DevExpress.XtraLayout.Utils.Padding;
 
         public static float DPIMultipex => _DPI / _default_dpi;
         public static int FrameWidth => (int)Math.Round(0.99f * _DPI / _default_dpi); //0.99f pro to, aby to nebylo vždy o pixel silnější
-        internal static float _DPI = 96;
+        internal static float _DPI = _default_dpi;
         private const float _default_dpi = 96;
 
         private static System.Drawing.Size _imageSize16;
@@ -66,8 +66,7 @@ using Padding = DevExpress.XtraLayout.Utils.Padding;
                 _ => 300
             };
             // velikost - 1 normální, 2 oklepaník
-            System.Drawing.Size size = new System.Drawing.Size(GetPixelSize(width), GetPixelSize(35));
-            return size;
+            return new System.Drawing.Size(GetPixelSize(width), GetPixelSize(35));
         }
 
         public static int GetGridHeight(int pocetRadku, LayoutControlItem layoutItem, GridView gv, DevExpress.XtraGrid.GridControl grid, bool filterRow, int extraSpace = 0)
@@ -95,7 +94,7 @@ using Padding = DevExpress.XtraLayout.Utils.Padding;
             SetStandardButton(layCancel);
         }
 
-        public static int GetPixelSize(int Size) => (int)Math.Round(Size * _DPI / (float)_default_dpi);
+        public static int GetPixelSize(int Size) => (int)Math.Round(Size * _DPI / _default_dpi);
 
         public static void SetDPI(int dpi)
         {
