@@ -122,7 +122,7 @@ namespace NorreRex.Entity
     }
 
     [Newtonsoft.Json.JsonIgnore]
-    public bool NebezpecnaS1S2 => Symboly.Contains(HSymboly.GHS05) || Symboly.Contains(HSymboly.GHS08) || Enumerable.Any(this, (Func<HItem, bool>)((HItem item) => item.No == HOznaceni.H400 || item.No == HOznaceni.H410));
+    public bool NebezpecnaS1S2 => Symboly.Contains(HSymboly.GHS05) || Symboly.Contains(HSymboly.GHS08) || Enumerable.Any(this, (HItem item) => item.No == HOznaceni.H400 || item.No == HOznaceni.H410);
 
     [Newtonsoft.Json.JsonIgnore]
     public bool NebezpecnaZdravi => Symboly.Contains(HSymboly.GHS07) || Symboly.Contains(HSymboly.GHS08);
@@ -185,13 +185,13 @@ namespace NorreRex.Entity
     /// Zkombinuje do jednoho řetězce text všech vět "H" které neobsahují žádné sipky u "{/bullet}"
     ///  "Stránkování" znamená, že takto mohou třeba dvě věty skončit na jedinou řádku, v tom se to liší od logiky metody TextVet() kde každá vět je na novém řádku).
     /// </summary>
-    public string TextHVetBezSipek => this.Where((HItem item) => item.Variant == HVariant.TextAndSymbol).Aggregate(string.Empty, (Func<string, HItem, string>)((current, item) => current + item.Veta));
+    public string TextHVetBezSipek => this.Where((HItem item) => item.Variant == HVariant.TextAndSymbol).Aggregate(string.Empty, (current, item) => current + item.Veta);
 
     /// <summary>
     /// Zkombinuje do jednoho řetězce text všech vět "H" které neobsahují žádné sipky u "{/bullet}" 
     /// "Stránkování" znamená, že takto mohou třeba dvě věty skončit na jedinou řádku, v tom se to liší od logiky metody TextVet() kde každá vět je na novém řádku).
     /// </summary>
-    public string TextHVetBezSipekVcetnePrazdnych => this.Aggregate(string.Empty, (Func<string, HItem, string>)((current, item) => current + item.Veta));
+    public string TextHVetBezSipekVcetnePrazdnych => this.Aggregate(string.Empty, (current, item) => current + item.Veta);
 
     /// <summary>
     /// Zkombinuje do jednoho řetězce text všech vět. které obsahuji sipky u "{/bullet}".
@@ -711,7 +711,7 @@ namespace NorreRex.Entity
 
     public bool ContainsAnySocCategories()
     {
-      return (Enumerable.Any(this, (Func<HItem, bool>)((HItem h) => h.IsAerosol)) || TextHVetBezSipek.Contains("{/bullet}"));
+      return (Enumerable.Any(this, (HItem h) => h.IsAerosol) || TextHVetBezSipek.Contains("{/bullet}"));
     }
 
     public bool Equals(HList p)
@@ -1118,7 +1118,7 @@ namespace NorreRex.Entity
       foreach (HItem HItem in this.Where(item => item.No.IsATD()).ToList())
       {
         if (this.Any(item => item.No.IsATD() && item.No < HItem.No))
-          RemoveAll((Predicate<HItem>)(Item => Item.No == HItem.No));
+          RemoveAll(Item => Item.No == HItem.No);
       }
     }
 
