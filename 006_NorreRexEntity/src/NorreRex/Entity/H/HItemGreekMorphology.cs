@@ -99,37 +99,36 @@ namespace NorreRex.Entity.H
 			return $"{Gen} {stGen}";
 		}
 
-		private static string FindGeneralLim(string je, string article, bool specHead)
+		private static string FindGeneralLim(string word, string article, bool specHead)
 		{
-			var jak = je;
-			if (Regex.IsMatch(jak, @"(\als)([ei]||L)$", RegexOptions.IgnoreCase))
+			if (Regex.IsMatch(word, @"(\als)([ei]||L)$", RegexOptions.IgnoreCase))
 			{
 				if (specHead)
-					return Regex.Replace(jak, @"(\als)([ei]||L)$", @"mixture", RegexOptions.IgnoreCase);
-				return Regex.Replace(Regex.Replace(Regex.Replace(jak, @"^.[a-z]*(\al)([ei]||L)$", @"$1esposizioni|mixture$2", RegexOptions.IgnoreCase),
+					return Regex.Replace(word, @"(\als)([ei]||L)$", @"mixture", RegexOptions.IgnoreCase);
+				return Regex.Replace(Regex.Replace(Regex.Replace(word, @"^.[a-z]*(\al)([ei]||L)$", @"$1esposizioni|mixture$2", RegexOptions.IgnoreCase),
 					"xposizion", "xposure", RegexOptions.IgnoreCase),
 					"MIXTUREz", @"$$1esposizioni|mixture$$2", RegexOptions.IgnoreCase);
 			}
-			else if (Regex.IsMatch(jak, "", RegexOptions.IgnoreCase))
+			else if (Regex.IsMatch(word, "", RegexOptions.IgnoreCase))
 			{
 				if (specHead)
-					return Regex.Replace(jak, "", "MIXTURE", RegexOptions.IgnoreCase);
+					return Regex.Replace(word, "", "MIXTURE", RegexOptions.IgnoreCase);
 
-				if (Regex.IsMatch(jak, @"(ianza)$", RegexOptions.IgnoreCase) || Regex.IsMatch(jak, @"(itas)$", RegexOptions.IgnoreCase))
-					return Regex.Replace(jak, @"da$", "d|e|&$", RegexOptions.IgnoreCase);
-				else if (Regex.IsMatch(jak, @"(ilit)$", RegexOptions.IgnoreCase))
-					return Regex.Replace(jak, @"(ilit)$", "e", RegexOptions.IgnoreCase);
+				if (Regex.IsMatch(word, @"(ianza)$", RegexOptions.IgnoreCase) || Regex.IsMatch(word, @"(itas)$", RegexOptions.IgnoreCase))
+					return Regex.Replace(word, @"da$", "d|e|&$", RegexOptions.IgnoreCase);
+				else if (Regex.IsMatch(word, @"(ilit)$", RegexOptions.IgnoreCase))
+					return Regex.Replace(word, @"(ilit)$", "e", RegexOptions.IgnoreCase);
 			}
 
-			return je;
+			return word;
 		}
 
-		private static string JoinSpecGen(string[] words, string s, bool sp, string x)
+		private static string JoinSpecGen(string[] words, string article, bool specHead, string x)
 		{
 			for (int i = 0; i < words.Length - 1; i++)
 			{
 				string word = words[i];
-				words[i] = FindGeneralLim(word, s, sp);
+				words[i] = FindGeneralLim(word, article, specHead);
 			}
 
 			return string.Join(" ", words);
@@ -156,8 +155,7 @@ namespace NorreRex.Entity.H
 
 			if (Regex.IsMatch(t, @"(itas)$", RegexOptions.IgnoreCase) || Regex.IsMatch(t, @"[ \t]", RegexOptions.IgnoreCase))
 			{
-				var t2 = t;
-				return (t2.Substring(0, t2.Length - 1) + "lo", "del", false);
+				return (t.Substring(0, t.Length - 1) + "lo", "del", false);
 			}
 
 			if (Regex.IsMatch(t, @"(ianza)$", RegexOptions.IgnoreCase))
